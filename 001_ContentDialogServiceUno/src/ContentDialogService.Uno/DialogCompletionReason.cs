@@ -1,0 +1,11 @@
+namespace ContentDialogService
+{
+    public enum DialogCompletionReason
+    {
+        Cancel,
+        Unknown,
+        CloseContentDialogMethod,
+        CloseRequested
+
+    };
+}

@@ -1,0 +1,10 @@
+namespace PrileNex.Views.Content
+{
+	public sealed partial class DrivingPage : global::Microsoft.UI.Xaml.Controls.Page
+	{
+		public DrivingPage()
+		{
+			this.InitializeComponent();
+		}
+	}
+}
