@@ -108,6 +108,7 @@ public record SettingsData
 		ReturnRecipient = ReturnRecipient ?? other?.ReturnRecipient,
 		AvailabilityRecipient = AvailabilityRecipient ?? other?.AvailabilityRecipient,
 		Email = Email ?? other?.Email,
+		UserId = UserId ?? other?.UserId,
 		Version = Version ?? other?.Version,
 		TripsData = TripsData ?? other?.TripsData,
 		IsNotificationPermissionRequested = IsNotificationPermissionRequested ?? other?.IsNotificationPermissionRequested,

@@ -1,0 +1,5 @@
+namespace PrileNex.Client;
+
+public enum Culture
+{
+}

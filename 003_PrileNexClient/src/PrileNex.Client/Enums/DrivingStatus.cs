@@ -1,0 +1,7 @@
+namespace PrileNex.Client;
+
+public enum DrivingStatus
+{
+	Driving,
+	NotDriving,
+}

@@ -1,0 +1,7 @@
+namespace PrileNex.Client;
+
+public enum MessageDeliveryMode
+{
+	SyncAndAsync,
+	Business,
+}

@@ -1,0 +1,6 @@
+namespace PrileNex.Client;
+
+public enum MessageStatus
+{
+	Read,
+}

@@ -1,0 +1,8 @@
+namespace PrileNex.Client;
+
+public enum TripSortingTypeData
+{
+	SequenceNumber,
+	StartDate,
+	AssignationDate,
+}

@@ -1,0 +1,8 @@
+namespace PrileNex.Client;
+
+public enum TripStateTypeData
+{
+	NotStarted,
+	Open,
+	Recorded,
+}
