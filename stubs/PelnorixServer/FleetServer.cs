@@ -166,14 +166,7 @@ public static class FleetServer
 				+ $"<p>{WebUtility.HtmlEncode(found.Driver.DisplayName)} ({driverNo})</p></body></html>", "text/html"));
 
 		// Messages.
-		api.MapGet("/messages/recipients", (HttpContext http) =>
-		{
-			var carrier = Me(http).Carrier;
-			return Results.Ok(carrier.Drivers
-				.Select(d => new RecipientData { DriverNo = d.Profile.DriverNo, Name = d.Username, DisplayName = d.DisplayName, RecipientType = RecipientType.User })
-				.Concat(carrier.Dispatchers)
-				.Concat(carrier.Groups));
-		});
+		api.MapGet("/messages/recipients", (HttpContext http) => Results.Ok(Recipients(Me(http).Carrier)));
 		api.MapPost("/messages", (HttpContext http, MessageData message, MessageDeliveryMode deliveryMode) =>
 		{
 			var (carrier, driver) = Me(http);
@@ -182,7 +175,7 @@ public static class FleetServer
 				return Results.Ok(new PostMessageResponseData { Success = false, Error = "A message needs a content and a recipient." });
 			}
 
-			var stored = Post(carrier, message with { From = Author(driver) });
+			var stored = Post(carrier, message with { From = Author(driver), To = message.To.Select(to => Resolve(carrier, to)).ToArray() });
 			app.Logger.LogInformation("{Mode} message {Id} from {From} to {To}.", deliveryMode, stored.Data.Id, driver.Username, string.Join(", ", message.To.Select(t => t.Name)));
 			return Results.Ok(new PostMessageResponseData { MessageId = stored.Data.Id, Success = true });
 		});
@@ -341,6 +334,24 @@ public static class FleetServer
 		carrier.Messages.Add(stored);
 		return stored;
 	}
+
+	/// <summary>
+	/// The carrier's users (drivers and dispatchers) and groups.
+	/// </summary>
+	private static IEnumerable<RecipientData> Recipients(Carrier carrier)
+		=> carrier.Drivers
+			.Select(d => new RecipientData { DriverNo = d.Profile.DriverNo, Name = d.Username, DisplayName = d.DisplayName, RecipientType = RecipientType.User })
+			.Concat(carrier.Dispatchers)
+			.Concat(carrier.Groups);
+
+	/// <summary>
+	/// Names a recipient as the carrier knows it, found by its name or its display name.
+	/// </summary>
+	private static ParticipantData Resolve(Carrier carrier, ParticipantData to)
+		=> Recipients(carrier)
+			.Where(r => r.Name == to.Name || r.DisplayName == to.Name)
+			.Select(r => new ParticipantData { Name = r.Name, DisplayName = r.DisplayName, RecipientType = r.RecipientType })
+			.FirstOrDefault() ?? to;
 
 	private static bool IsUnread(StoredMessage message, string username) => !message.ReadBy.Contains(username);
 

@@ -73,7 +73,7 @@ namespace PrileNex.Business
             this.EstimatedArrivalTime = stopData.EstimatedArrivalTime;
             this.EstimatedDepartureTime = stopData.EstimatedDepartureTime;
             this.NextStopId = stopData.NextStopId;
-            this.State = stopData.State;
+            this.State = (TripStateType)stopData.State;
             this.Tasks = stopData.Tasks?.Select(st => new StopTask(st)).ToList().ToImmutableList() ?? ImmutableList<StopTask>.Empty;
         }
     }

@@ -13,6 +13,7 @@ namespace PrileNex.Business
 			Id = driverTripData.Id;
 			StartDate = driverTripData?.StartDate;
 			AssignationDate = driverTripData?.AssignationDate;
+			SequenceNumber = driverTripData.SequenceNumber;
 			Stops = driverTripData?.Stops.Where(x => x.State == TripStateTypeData.Recorded).Select(stopData => new Stop(stopData)).ToImmutableList() ?? ImmutableList<Stop>.Empty;
 		}
 

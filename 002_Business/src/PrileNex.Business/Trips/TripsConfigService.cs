@@ -18,7 +18,7 @@ namespace PrileNex.Business
 		public async ValueTask SetTripSortingType(CancellationToken ct)
 		{
 			var result = await _tripsEndpoint.GetConfig(ct);
-			TripSortingType = result.TripSortingTypeId;
+			TripSortingType = (TripSortingType)result.TripSortingTypeId;
 		}
 	}
 }

@@ -146,7 +146,7 @@ namespace PrileNex.Business
 
         private async ValueTask<bool> GetHasUnreadMessage(CancellationToken ct)
         {
-            var fromDate = DateTime.Today.AddDays(-7).ToString(System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat.ShortDatePattern);
+            var fromDate = DateTime.Today.AddDays(-7).ToString(System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat.ShortDatePattern, System.Globalization.CultureInfo.InvariantCulture);
 
             return await _api.GetUnreadMessageCount(ct, fromDate) > 0;
         }
@@ -155,6 +155,14 @@ namespace PrileNex.Business
         {
             var recipients = (await _api.GetRecipients(ct)).Where(x => x.RecipientType == Client.RecipientType.User).Select(recipientData => new Recipient(recipientData));
             return recipients.ToImmutableList();
+        }
+
+        public async ValueTask<ImmutableList<Recipient>> GetMessageRecipients(CancellationToken ct, bool includeCurrentUser, string conversationId, string? topic)
+        {
+            var currentUser = await _userService.CurrentUserProfile(ct);
+            return (await GetConversation(ct, conversationId))?.Participants
+                .Where(x => includeCurrentUser || x.Username != currentUser.Username)
+                .ToImmutableList() ?? ImmutableList<Recipient>.Empty;
         }
 
         public async ValueTask<ImmutableList<Conversation>> GetUnreadConversations(CancellationToken ct)
@@ -181,6 +189,15 @@ namespace PrileNex.Business
 
             NextCallNeedsForceRefresh();
             _messageRefreshSubject.OnNext(Unit.Default);
+        }
+
+        public async ValueTask ReadUnreadMessages(CancellationToken ct, ImmutableList<Message> messages)
+        {
+            var unreadIds = messages.Where(x => !x.Read).Select(x => x.Id).ToArray();
+            if (unreadIds.Length > 0)
+            {
+                await ReadMessages(ct, unreadIds);
+            }
         }
 
         public async ValueTask<Message> Reply(CancellationToken ct, string message, Conversation conversation)

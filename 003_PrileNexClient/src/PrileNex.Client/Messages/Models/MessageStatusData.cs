@@ -4,11 +4,11 @@ namespace PrileNex.Client;
 
 public record MessageStatusData
 {
-	public string Folder { get; init; }
+	public string Folder { get; set; }
 
-	public MessageStatus? Status { get; init; }
+	public MessageStatus? Status { get; set; }
 
 	public DateTime? AckDate { get; init; }
 
-	public string[] Messages { get; init; }
+	public string[] Messages { get; set; }
 }

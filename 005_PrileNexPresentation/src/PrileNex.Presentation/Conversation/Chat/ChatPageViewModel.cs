@@ -146,10 +146,10 @@ namespace PrileNex.Presentation
             // If it's a new conversation, the message list has to be empty because otherwise it would show
             // the conversation for the recipient that was chosen.
             var messages = IsNewConversation ? (await new ValueTask<ImmutableList<Message>>(ImmutableList<Message>.Empty))
-                                             : await _messageService.GetMessages(ct, PageSize, 0, ConversationId);
+                                             : await _messageService.GetConversationMessages(ct, ConversationId, PageSize, 0);
 
-            var getDriverProfileTask = _driverProfileService.GetDriverProfile(ct);
-            var getDriverSettingsTask = _driverProfileService.GetDriverSettings(ct);
+            var getDriverProfileTask = _driverProfileService.GetCurrentProfile(ct);
+            var getDriverSettingsTask = _userService.GetDriverSettings(ct);
 
             var getRecipientsTask = IsNewConversation ? null : _messageService.GetMessageRecipients(CancellationToken.None, false, Conversation.Id, Conversation.Topic);
 
@@ -163,7 +163,7 @@ namespace PrileNex.Presentation
                 while (messages.Count < currentCount && messages.Count % PageSize == 0)
                 {
                     ct.ThrowIfCancellationRequested();
-                    var moreMessages = await _messageService.GetMessages(ct, PageSize, messages.Count, ConversationId);
+                    var moreMessages = await _messageService.GetConversationMessages(ct, ConversationId, PageSize, messages.Count);
 
                     messages = messages.AddRange(moreMessages);
                 }

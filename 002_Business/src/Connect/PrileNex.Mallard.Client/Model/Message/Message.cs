@@ -18,7 +18,6 @@ namespace PrileNex.Business
             HighPriority    = preview.HighPriority;
             IsOwn           = false;
             To              = ImmutableList<Recipient>.Empty;
-            HighPriority    = false;
             Attachments     = ImmutableList<Document>.Empty;
         }
         public Message(string message, string recipientName, UserProfile userProfile)

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Immutable;
+using System.Threading;
+using System.Threading.Tasks;
+using PrileNex.Client;
+
+namespace PrileNex.Business;
+
+public interface IHoursOfServiceService : IForceRefreshable
+{
+    event EventHandler<HoursOfServiceChangedEventArgs>? HoursOfServiceChanged;
+
+    HoursOfService HoursOfService { get; }
+
+    Task Start(CancellationToken ct);
+
+    ValueTask<HoursOfService> RefreshHoursOfService(CancellationToken ct);
+
+    Task SetHoursOfServiceZonesOrder(CancellationToken ct, ImmutableList<HoursOfServiceZone> hoursOfServiceZones);
+
+    ValueTask ChangeZoneHomeVisibility(CancellationToken ct, OperatingZone zone);
+}

@@ -1,0 +1,6 @@
+namespace PrileNex.Business;
+
+public interface IDriverProfileService
+{
+    ValueTask<DriverProfile> GetCurrentProfile(CancellationToken ct);
+}

@@ -1,0 +1,6 @@
+namespace PrileNex.Business;
+
+public interface IDrivingStatusService
+{
+    ValueTask<bool> CheckIfDriving(CancellationToken ct);
+}
