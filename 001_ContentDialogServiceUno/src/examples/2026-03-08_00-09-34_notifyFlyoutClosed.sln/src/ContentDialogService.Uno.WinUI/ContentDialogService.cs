@@ -88,12 +88,13 @@ public sealed class ContentDialogService : IContentDialogService, IDisposable
             throw new KeyNotFoundException();
         }
 
+        var dialogCompletionSource = new DialogCompletionSource<TResult>(viewModelName);
         lock (_queueLock)
         {
-            _dialogResultQueue.Enqueue(new DialogCompletionSource<TResult>(viewModelName));
+            _dialogResultQueue.Enqueue(dialogCompletionSource);
         }
 
-        tokenRegistration = ct.Register(OnCancellationRequested);
+        tokenRegistration = ct.Register(() => OnCancellationRequested(dialogCompletionSource));
 
         void OnCloseRequested(object? sender, CloseRequestedEventArgs<TResult> eventArgs)
         {
@@ -160,9 +161,10 @@ public sealed class ContentDialogService : IContentDialogService, IDisposable
             throw new KeyNotFoundException();
         }
 
+        var dialogCompletionSource = new DialogCompletionSource<Unit>(viewModelName);
         lock (_queueLock)
         {
-            _dialogResultQueue.Enqueue(new DialogCompletionSource<Unit>(viewModelName));
+            _dialogResultQueue.Enqueue(dialogCompletionSource);
         }
 
         void OnCloseRequested(object? sender, EventArgs e)
@@ -171,7 +173,7 @@ public sealed class ContentDialogService : IContentDialogService, IDisposable
         }
         viewModel.CloseRequested += OnCloseRequested;
 
-        CancellationTokenRegistration? tokenRegistration = ct.Register(OnCancellationRequested);
+        CancellationTokenRegistration? tokenRegistration = ct.Register(() => OnCancellationRequested(dialogCompletionSource));
 
         await _openingSemaphore.WaitAsync();
 
@@ -288,9 +290,9 @@ public sealed class ContentDialogService : IContentDialogService, IDisposable
         _openingSemaphore.Release();
     }
 
-    private void OnCancellationRequested()
+    private void OnCancellationRequested(IDialogCompletionSource dialogCompletionSource)
     {
-        _dialogResultQueue.Peek().Cancel(DialogCompletionReason.Cancel);
+        dialogCompletionSource.Cancel(DialogCompletionReason.Cancel);
     }
 
     private void OnDialogClosedUnexpectedly(ContentDialog sender, ContentDialogClosedEventArgs args)
