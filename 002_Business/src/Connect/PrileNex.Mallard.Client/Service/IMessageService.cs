@@ -22,7 +22,7 @@ namespace PrileNex.Business
 
         ValueTask<ImmutableList<Recipient>> GetRecipients(CancellationToken ct);
 
-        ValueTask<ImmutableList<Recipient>> GetMessageRecipients(CancellationToken ct, bool includeCurrentUser, string conversationId, string? topic);
+        Task<ImmutableList<Recipient>> GetMessageRecipients(CancellationToken ct, bool includeCurrentUser, string conversationId, string? topic);
 
         ValueTask<ImmutableList<Conversation>> GetUnreadConversations(CancellationToken ct);
 

@@ -157,7 +157,7 @@ namespace PrileNex.Business
             return recipients.ToImmutableList();
         }
 
-        public async ValueTask<ImmutableList<Recipient>> GetMessageRecipients(CancellationToken ct, bool includeCurrentUser, string conversationId, string? topic)
+        public async Task<ImmutableList<Recipient>> GetMessageRecipients(CancellationToken ct, bool includeCurrentUser, string conversationId, string? topic)
         {
             var currentUser = await _userService.CurrentUserProfile(ct);
             return (await GetConversation(ct, conversationId))?.Participants
