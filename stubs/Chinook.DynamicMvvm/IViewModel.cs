@@ -20,11 +20,6 @@ public interface IViewModel : INotifyPropertyChanged, IDisposable
 	CancellationToken CancellationToken { get; }
 
 	/// <summary>
-	/// Gets the dynamic properties, commands, data loaders and children made for the view model, by name.
-	/// </summary>
-	IReadOnlyDictionary<string, object> Entries { get; }
-
-	/// <summary>
 	/// Gets the entry of the name, made by <paramref name="factory"/> the first time; it is disposed with the view model.
 	/// </summary>
 	T GetOrCreate<T>(string name, Func<T> factory);

@@ -33,17 +33,6 @@ public class ViewModelBase : IViewModel
 
 	public CancellationToken CancellationToken => _lifetime.Token;
 
-	public IReadOnlyDictionary<string, object> Entries
-	{
-		get
-		{
-			lock (_entries)
-			{
-				return new Dictionary<string, object>(_entries);
-			}
-		}
-	}
-
 	public T GetOrCreate<T>(string name, Func<T> factory)
 	{
 		lock (_entries)

@@ -26,11 +26,6 @@ public class XamlRoot
 {
 	private readonly List<ContentDialog> _openDialogs = new();
 
-	/// <summary>
-	/// Raised when a dialog is shown.
-	/// </summary>
-	public event EventHandler<ContentDialog>? DialogOpened;
-
 	public IReadOnlyList<ContentDialog> OpenDialogs
 	{
 		get
@@ -48,8 +43,6 @@ public class XamlRoot
 		{
 			_openDialogs.Add(dialog);
 		}
-
-		DialogOpened?.Invoke(this, dialog);
 	}
 
 	internal void Close(ContentDialog dialog)
