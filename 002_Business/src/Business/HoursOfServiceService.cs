@@ -50,6 +50,9 @@ public class HoursOfServiceService: IHoursOfServiceService, IForceRefreshable, I
 
     private HoursOfService? _state;
 
+    // The logbook covers the longest cycle, 14 days.
+    private const int LogbookDays = 14;
+
     private void SetState(HoursOfService state)
     {
         HoursOfService = state;
@@ -122,6 +125,22 @@ public class HoursOfServiceService: IHoursOfServiceService, IForceRefreshable, I
     }
 
     
+    public async Task SendLogbook(CancellationToken ct, string emailAddress)
+    {
+        var user = await _userService.CurrentUserProfile(ct) ?? throw new InvalidOperationException("User as not been initialized.");
+
+        await _hoursOfServiceEndpoint.SendLogbook(ct, new EmailInfoData
+        {
+            DriverNo = user.DriverNo,
+            DriverName = $"{user.FirstName} {user.LastName}",
+            Carrier = _applicationSettingsService.CurrentSetting.Carrier,
+            LocalDriverStartDate = DateTime.Today.AddDays(-LogbookDays + 1),
+            TimeZoneInfoId = TimeZoneInfo.Local.Id,
+            NumberOfDays = LogbookDays,
+            ToEmailAddress = emailAddress,
+        });
+    }
+
     public async Task SetHoursOfServiceZonesOrder(CancellationToken ct, ImmutableList<HoursOfServiceZone> hoursOfServiceZones)
     {
         var currentSettings = _applicationSettingsService.CurrentSetting;

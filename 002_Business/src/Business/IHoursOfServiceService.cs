@@ -19,4 +19,9 @@ public interface IHoursOfServiceService : IForceRefreshable
     Task SetHoursOfServiceZonesOrder(CancellationToken ct, ImmutableList<HoursOfServiceZone> hoursOfServiceZones);
 
     ValueTask ChangeZoneHomeVisibility(CancellationToken ct, OperatingZone zone);
+
+    /// <summary>
+    /// Asks for the driver's logbook to be emailed to <paramref name="emailAddress"/>.
+    /// </summary>
+    Task SendLogbook(CancellationToken ct, string emailAddress);
 }

@@ -80,6 +80,9 @@ namespace PrileNex.Client
 		public async Task SetLanguageWasSetByTheUser(CancellationToken ct, bool languageWasSetByTheUser)
 			=> await Update(ct, s => s with { LanguageWasSetByUser = languageWasSetByTheUser });
 
+		public async Task SetLanguageCodeAsync(string twoLetterLanguageCode)
+			=> await SetLanguageWasSetByTheUser(CancellationToken.None, true);
+
 		public async Task SetIsNotificationPermissionRequested(CancellationToken ct, bool isNotificationPermissionRequested)
 			=> await Update(ct, s => s with { IsNotificationPermissionRequested = isNotificationPermissionRequested });
 		public async Task SetPlanningDateOptions(CancellationToken ct, PlanningDateData planningDateOptions)

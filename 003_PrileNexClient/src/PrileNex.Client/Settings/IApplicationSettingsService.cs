@@ -24,6 +24,11 @@ namespace PrileNex.Client
 
 		Task SetLanguageWasSetByTheUser(CancellationToken ct, bool languageWasSetByTheUser);
 
+		/// <summary>
+		/// Records that the user chose the app's language.
+		/// </summary>
+		Task SetLanguageCodeAsync(string twoLetterLanguageCode);
+
 		Task SetIsNotificationPermissionRequested(CancellationToken ct, bool isNotificationPermissionRequested);
 
 		Task SetPlanningDateOptions(CancellationToken ct, PlanningDateData planningDateOptions);

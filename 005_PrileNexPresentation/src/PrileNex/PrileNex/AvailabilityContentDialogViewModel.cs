@@ -10,6 +10,8 @@ using PrileNex.Business;
 
 namespace PrileNex.Presentation
 {
+    public record AvailabilityPayload(bool IsReturn, DateTimeOffset? SelectedDateTime, IImmutableList<Recipient> Recipients, bool CanChooseRecipient, DriverSettings DriverSettings);
+
     public class AvailabilityContentDialogViewModel : ViewModel, IContentDialogViewModel
     {
         private readonly Microsoft.Extensions.Localization.IStringLocalizer _stringLocalizer;

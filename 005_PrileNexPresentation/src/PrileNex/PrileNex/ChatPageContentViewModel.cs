@@ -32,6 +32,7 @@ namespace PrileNex.Presentation
             Recipients = recipients;
             CanChooseRecipient = canChooseRecipient;
             _initialMessages = initialMessages;
+            Messages.LoadMoreRequested += (sender, args) => _ = LoadMoreItems(sender, args);
 
             var conversation = _parent.Conversation;
 

@@ -51,6 +51,7 @@ namespace PrileNex.Presentation
         public ChatPageViewModel(Conversation conversation)
         {
             _initialConversation = conversation;
+            ConversationId = conversation?.Id;
 
             _logger = this.GetService<ILogger<ChatPageViewModel>>();
             _stringLocalizer = this.GetService<IStringLocalizer>();
@@ -137,7 +138,7 @@ namespace PrileNex.Presentation
 
             void LoadMore(object sender, LoadMoreEventArgs e)
             {
-                _loadMoreMessageTrigger.Trigger(new DataLoaderContext { { LoadMoreMessageKey, e.Count } });
+                _loadMoreMessageTrigger.Trigger(new DataLoaderContext { { LoadMoreMessageKey, (int)e.Count } });
             }
         }
 
@@ -153,7 +154,8 @@ namespace PrileNex.Presentation
 
             var getRecipientsTask = IsNewConversation ? null : _messageService.GetMessageRecipients(CancellationToken.None, false, Conversation.Id, Conversation.Topic);
 
-            var shouldRequestAdditionalPage = request?.ContextOrDefault()?.TryGetValue(LoadMoreMessageKey, out var value) == true;
+            object value = null;
+            var shouldRequestAdditionalPage = request?.ContextOrDefault()?.TryGetValue(LoadMoreMessageKey, out value) == true;
 
             if (shouldRequestAdditionalPage)
             {
@@ -178,7 +180,7 @@ namespace PrileNex.Presentation
 
             _driverSettings = driverSettings;
 
-            var result = new ChatPageContentViewModel(ConversationId, messages, driverProfile, driverSettings, isReadOnly, recipients, isAccountInError, isDeleted);
+            var result = new ChatPageContentViewModel(this, recipients ?? await _messageService.GetRecipients(ct), driverProfile.DriverCanChooseDispatchGroup, driverSettings, messages);
             AddDisposable(SubscribeToInfiniteLoadMore(result));
 
             return result;
