@@ -77,6 +77,7 @@ public sealed class Startup : IDisposable
 	/// </summary>
 	public async Task Start(CancellationToken ct)
 	{
+		Services.GetRequiredService<AppErrorHandler>();
 		Services.GetRequiredService<ThreadCultureOverrideService>().Apply();
 		ViewModelBase.DefaultServiceProvider = Services;
 
@@ -189,6 +190,7 @@ public sealed class Startup : IDisposable
 
 	private void AddPresentation(IServiceCollection services)
 	{
+		services.AddSingleton<AppErrorHandler>();
 		services.AddSingleton<ISectionsNavigator>(new SectionsNavigator(Enum.GetNames<Tab>()));
 		services.AddSingleton<AppNavigation>();
 		services.AddSingleton<IAuthenticationOrchestrator, AuthenticationOrchestrator>();

@@ -1,0 +1,33 @@
+using PrileNex.ConsoleHost;
+
+// The stand-in for the Uno head: starts the program with the console's services, then reads commands from standard input.
+// Usage: dotnet run --project examples/PrileNex.ConsoleHost [-- --data <folder>]
+var dataFolder = args.SkipWhile(a => a != "--data").Skip(1).FirstOrDefault()
+	?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "PrileNex.ConsoleHost");
+
+var host = new ConsoleHostServices(dataFolder, Console.Out);
+using var program = host.CreateProgram();
+
+// The commands wait here, off the window's UI thread that their work may end on.
+program.Start(CancellationToken.None).GetAwaiter().GetResult();
+var reader = new CommandReader(host, program);
+reader.Execute("show").GetAwaiter().GetResult();
+while (Console.ReadLine() is { } line)
+{
+	if (!line.StartsWith('#'))
+	{
+		Console.WriteLine($"> {line}");
+	}
+
+	try
+	{
+		if (!line.StartsWith('#') && !reader.Execute(line).GetAwaiter().GetResult())
+		{
+			break;
+		}
+	}
+	catch (Exception e)
+	{
+		Console.WriteLine($"error: {e.GetBaseException().Message}");
+	}
+}
