@@ -117,9 +117,14 @@ public sealed class CommandReader
 			return items.Cast<object?>().ElementAt(index);
 		}
 
-		var property = target.GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)
-			?? throw new InvalidOperationException($"{target.GetType().Name} has no {name}.");
-		return property.GetValue(target);
+		var property = target.GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+		if (property is null && target is IDataLoader loader)
+		{
+			// A path goes through a loader to its data, as a data loader view does.
+			return Member(new LoaderState(loader).State.Data, name);
+		}
+
+		return (property ?? throw new InvalidOperationException($"{target.GetType().Name} has no {name}.")).GetValue(target);
 	}
 
 	private void Set(string path, string text)
@@ -205,7 +210,7 @@ public sealed class CommandReader
 		}
 		while (DateTime.UtcNow < until
 			&& (Loaders(Page, 0).Any(l => l.State.IsLoading)
-				|| !(_host.OpenDialog is not null || _host.MessageDialogs.Pending is not null || work.IsCompleted && !IsExecuting(Page) && !IsExecuting(_program.Shell))));
+				|| (work.IsCompleted ? IsExecuting(Page) || IsExecuting(_host.OpenDialog) : _host.OpenDialog is null && _host.MessageDialogs.Pending is null)));
 	}
 
 	private static bool IsExecuting(object? target)

@@ -1,3 +1,5 @@
+using PrileNex.Client;
+
 namespace PrileNex.Presentation;
 
 /// <summary>
@@ -10,11 +12,13 @@ public class AppNavigation
 	private readonly ISectionsNavigator _navigator;
 	private readonly IHoursOfServiceService _hoursOfServiceService;
 	private readonly ITripService _tripService;
+	private readonly IApplicationSettingsService _applicationSettingsService;
 	private readonly ILogger<AppNavigation> _logger;
 
-	public AppNavigation(ISectionsNavigator navigator, IHoursOfServiceService hoursOfServiceService, ITripService tripService, ILogger<AppNavigation> logger)
+	public AppNavigation(ISectionsNavigator navigator, IHoursOfServiceService hoursOfServiceService, ITripService tripService, IApplicationSettingsService applicationSettingsService, ILogger<AppNavigation> logger)
 	{
 		_navigator = navigator;
+		_applicationSettingsService = applicationSettingsService;
 		_hoursOfServiceService = hoursOfServiceService;
 		_tripService = tripService;
 		_logger = logger;
@@ -40,7 +44,7 @@ public class AppNavigation
 	}
 
 	/// <summary>
-	/// Starts the driver's data and shows Home; each section starts again from its first page.
+	/// Starts the driver's data and shows Home; each section starts again from its first page. A session that expired meanwhile shows Login.
 	/// </summary>
 	public async Task ShowHome(CancellationToken ct)
 	{
@@ -52,6 +56,12 @@ public class AppNavigation
 		catch (Exception e) when (e is not OperationCanceledException)
 		{
 			_logger.LogError(e, "The driver's data could not be started.");
+		}
+
+		if (_applicationSettingsService.CurrentSetting.AuthenticationData is null)
+		{
+			await ShowLogin(ct);
+			return;
 		}
 
 		foreach (var tab in UserSections)

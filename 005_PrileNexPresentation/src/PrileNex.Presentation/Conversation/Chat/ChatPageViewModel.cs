@@ -104,6 +104,7 @@ namespace PrileNex.Presentation
 
                             var updatedConversations = await _messageService.GetConversations(CancellationToken.None, int.MaxValue, 0, 1);
                             Conversation = updatedConversations.First(x => x.Id == sentMessage.ConversationId);
+                            ConversationId = Conversation.Id;
                             Title = Conversation.Title;
                         }
                         else
