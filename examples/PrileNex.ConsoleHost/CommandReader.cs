@@ -194,7 +194,9 @@ public sealed class CommandReader
 	public async Task Settle(Task work)
 	{
 		var until = DateTime.UtcNow + Patience;
-		do
+		object? seen = null;
+		var looks = 0;
+		while (DateTime.UtcNow < until)
 		{
 			await Task.WhenAny(work, Task.Delay(50));
 			foreach (var loader in Loaders(Page, 0).Concat(Loaders(_host.OpenDialog, 0)).Where(l => l.State.Request is null && !l.State.IsLoading))
@@ -207,10 +209,20 @@ public sealed class CommandReader
 			{
 				await dispatcher.Drain();
 			}
+
+			// The screen is settled when nothing loads or runs, or a dialog waits for an answer, the same on three looks in a row.
+			var busy = Loaders(Page, 0).Any(l => l.State.IsLoading)
+				|| _host.OpenDialog is IViewModel { IsDisposed: true }
+				|| (work.IsCompleted ? IsExecuting(Page) || IsExecuting(_host.OpenDialog) : _host.OpenDialog is null && _host.MessageDialogs.Pending is null);
+			var look = (Page, _host.OpenDialog, _host.MessageDialogs.Pending);
+			looks = !busy && look.Equals(seen) ? looks + 1 : 0;
+			if (looks == 2)
+			{
+				return;
+			}
+
+			seen = busy ? null : look;
 		}
-		while (DateTime.UtcNow < until
-			&& (Loaders(Page, 0).Any(l => l.State.IsLoading)
-				|| (work.IsCompleted ? IsExecuting(Page) || IsExecuting(_host.OpenDialog) : _host.OpenDialog is null && _host.MessageDialogs.Pending is null)));
 	}
 
 	private static bool IsExecuting(object? target)
@@ -252,7 +264,11 @@ public sealed class CommandReader
 			? $"== {target?.GetType().Name} (section {navigation.ActiveSection}{(navigation.Modals.Current is null ? string.Empty : ", modal")})"
 			: $"== {path}: {target?.GetType().Name}");
 
-		if (target is IEnumerable items and not string)
+		if (target is IDataLoader loader)
+		{
+			ShowProperty("State", loader);
+		}
+		else if (target is IEnumerable items and not string)
 		{
 			ShowItems(items, "  ");
 		}

@@ -10,7 +10,7 @@ namespace PrileNex.Tests;
 /// <summary>
 /// Starts the fleet API stand-in on 127.0.0.1 with a free port and the sample fleet.
 /// </summary>
-public sealed class FleetServerFixture : IAsyncLifetime
+public class FleetServerFixture : IAsyncLifetime
 {
 	public const string Carrier = "CT100";
 
@@ -20,9 +20,11 @@ public sealed class FleetServerFixture : IAsyncLifetime
 
 	public Uri CarrierAddress(string carrier = Carrier) => new(Address, carrier);
 
+	protected virtual string DataFile => "fleet.sample.json";
+
 	public async Task InitializeAsync()
 	{
-		_app = FleetServer.Build(new[] { "--urls", "http://127.0.0.1:0", "--Logging:LogLevel:Default=Warning" }, Path.Combine(AppContext.BaseDirectory, "fleet.sample.json"));
+		_app = FleetServer.Build(new[] { "--urls", "http://127.0.0.1:0", "--Logging:LogLevel:Default=Warning" }, Path.Combine(AppContext.BaseDirectory, DataFile));
 		await _app.StartAsync();
 		Address = new Uri(_app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>()!.Addresses.First());
 	}
