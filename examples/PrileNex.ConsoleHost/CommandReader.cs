@@ -211,9 +211,10 @@ public sealed class CommandReader
 			}
 
 			// The screen is settled when nothing loads or runs, or a dialog waits for an answer, the same on three looks in a row.
+			var asking = _host.OpenDialog is not null || _host.MessageDialogs.Pending is not null;
 			var busy = Loaders(Page, 0).Any(l => l.State.IsLoading)
 				|| _host.OpenDialog is IViewModel { IsDisposed: true }
-				|| (work.IsCompleted ? IsExecuting(Page) || IsExecuting(_host.OpenDialog) : _host.OpenDialog is null && _host.MessageDialogs.Pending is null);
+				|| (asking ? IsExecuting(_host.OpenDialog) : !work.IsCompleted || IsExecuting(Page));
 			var look = (Page, _host.OpenDialog, _host.MessageDialogs.Pending);
 			looks = !busy && look.Equals(seen) ? looks + 1 : 0;
 			if (looks == 2)

@@ -102,7 +102,13 @@ public sealed class TestProgram : IDisposable
 		}
 	}
 
-	public T Get<T>(string path) => (T)Reader.Resolve(path)!;
+	/// <summary>
+	/// Gets the object at the path; a loader gives its data, as its view shows it.
+	/// </summary>
+	public T Get<T>(string path)
+		=> Reader.Resolve(path) is var value && value is not T && value is Chinook.DataLoader.IDataLoader loader
+			? (T)((dynamic)loader).State.Data
+			: (T)value!;
 
 	public T Service<T>() where T : notnull => Program.Services.GetRequiredService<T>();
 
