@@ -158,13 +158,13 @@ public sealed class CommandReader
 		var (target, name) = Split(path);
 		var parameter = argument is null ? null : argument.StartsWith('@') ? Resolve(argument[1..]) : argument;
 		Task running;
-		if (Member(target, name) is IDynamicCommand command)
+		if (target!.GetType().GetMethod(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase) is null && Member(target, name) is IDynamicCommand command)
 		{
 			running = command.Execute(parameter, CancellationToken.None);
 		}
 		else
 		{
-			var method = target!.GetType().GetMethod(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)!;
+			var method = target.GetType().GetMethod(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)!;
 			running = method.Invoke(target, parameter is null ? null : new[] { parameter }) as Task ?? Task.CompletedTask;
 		}
 
