@@ -20,6 +20,8 @@ public sealed class CommandReader
 	private readonly ConsoleHostServices _host;
 	private readonly Startup _program;
 	private readonly TextWriter _output;
+	private object? _watchedDialog;
+	private bool _isDialogClosing;
 
 	public CommandReader(ConsoleHostServices host, Startup program)
 		: this(host, program, host.Output)
@@ -45,6 +47,7 @@ public sealed class CommandReader
 	/// </summary>
 	public async Task<bool> Execute(string line)
 	{
+		WatchDialog();
 		var words = line.Trim().Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
 		switch (words.FirstOrDefault()?.ToLowerInvariant())
 		{
@@ -211,10 +214,10 @@ public sealed class CommandReader
 			}
 
 			// The screen is settled when nothing loads or runs, or a dialog waits for an answer, the same on three looks in a row.
-			var asking = _host.OpenDialog is not null || _host.MessageDialogs.Pending is not null;
+			WatchDialog();
 			var busy = Loaders(Page, 0).Any(l => l.State.IsLoading)
-				|| _host.OpenDialog is IViewModel { IsDisposed: true }
-				|| (asking ? IsExecuting(_host.OpenDialog) : !work.IsCompleted || IsExecuting(Page));
+				|| _isDialogClosing
+				|| (_host.MessageDialogs.Pending is null && (_host.OpenDialog is { } dialog ? IsExecuting(dialog) : !work.IsCompleted || IsExecuting(Page)));
 			var look = (Page, _host.OpenDialog, _host.MessageDialogs.Pending);
 			looks = !busy && look.Equals(seen) ? looks + 1 : 0;
 			if (looks == 2)
@@ -225,6 +228,25 @@ public sealed class CommandReader
 			seen = busy ? null : look;
 		}
 	}
+
+	/// <summary>
+	/// Follows the dialog shown, to wait for it to close once it asked to.
+	/// </summary>
+	private void WatchDialog()
+	{
+		var dialog = _host.OpenDialog;
+		if (!ReferenceEquals(dialog, _watchedDialog))
+		{
+			_watchedDialog = dialog;
+			_isDialogClosing = false;
+			if (dialog?.GetType().GetEvent("CloseRequested") is { } closeRequested)
+			{
+				closeRequested.AddEventHandler(dialog, Delegate.CreateDelegate(closeRequested.EventHandlerType!, this, nameof(OnDialogCloseRequested)));
+			}
+		}
+	}
+
+	private void OnDialogCloseRequested(object? sender, EventArgs e) => _isDialogClosing = ReferenceEquals(sender, _watchedDialog);
 
 	private static bool IsExecuting(object? target)
 		=> target?.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)

@@ -75,7 +75,7 @@ public class HomeTests : IClassFixture<TestFleetFixture>
 
 		var next = DateTimeOffset.Now.AddDays(2).Date.AddHours(9);
 		await program.Do($"set dialog.SelectedDate {next:yyyy-MM-dd}", "set dialog.SelectedTime 09:00", "run dialog.Complete");
-		Assert.Equal(next, program.Get<PlanningDateOptions>("PlanningDates").NextAvailability!.Value.DateTime);
+		await program.Until(() => program.Get<PlanningDateOptions>("PlanningDates")?.NextAvailability?.DateTime == next);
 	}
 
 	[Fact]

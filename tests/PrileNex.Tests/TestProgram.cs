@@ -18,10 +18,11 @@ public sealed class TestFleetFixture : FleetServerFixture
 	/// <summary>
 	/// Plays the other side through the server's control routes.
 	/// </summary>
-	public async Task Control(HttpMethod method, string path, object? body = null)
+	public async Task<string> Control(HttpMethod method, string path, object? body = null)
 	{
 		using var control = new HttpClient { BaseAddress = Address };
-		(await control.SendAsync(new HttpRequestMessage(method, $"/control/{Carrier}/{path}") { Content = body is null ? null : JsonContent.Create(body) })).EnsureSuccessStatusCode();
+		var response = (await control.SendAsync(new HttpRequestMessage(method, $"/control/{Carrier}/{path}") { Content = body is null ? null : JsonContent.Create(body) })).EnsureSuccessStatusCode();
+		return await response.Content.ReadAsStringAsync();
 	}
 }
 
