@@ -62,7 +62,7 @@ public sealed class CommandReader
 				Show(words.Length > 1 ? Resolve(words[1]) : Page, words.Length > 1 ? words[1] : null);
 				break;
 			case "set":
-				Set(words[1], words.Length > 2 ? words[2] : string.Empty);
+				await OnWindow(() => Set(words[1], words.Length > 2 ? words[2] : string.Empty));
 				await Settle(Task.CompletedTask);
 				break;
 			case "run":
@@ -163,17 +163,28 @@ public sealed class CommandReader
 		Task running;
 		if (target!.GetType().GetMethod(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase) is null && Member(target, name) is IDynamicCommand command)
 		{
-			running = command.Execute(parameter, CancellationToken.None);
+			running = OnWindow(() => command.Execute(parameter, CancellationToken.None));
 		}
 		else
 		{
 			var method = target.GetType().GetMethod(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)!;
-			running = method.Invoke(target, parameter is null ? null : new[] { parameter }) as Task ?? Task.CompletedTask;
+			running = OnWindow(() => method.Invoke(target, parameter is null ? null : new[] { parameter }) as Task ?? Task.CompletedTask);
 		}
 
 		await Settle(running);
 		_output.WriteLine(running.IsFaulted ? $"{name} failed: {running.Exception!.InnerException!.Message}" : running.IsCompleted ? $"{name} done" : $"{name} waits for the dialog");
 	}
+
+	/// <summary>
+	/// Does the work on the window's UI thread, as a tap does.
+	/// </summary>
+	private Task OnWindow(Func<Task> work) => _host.Window.DispatcherQueue.RunTaskAsync(Microsoft.UI.Dispatching.DispatcherQueuePriority.Normal, work);
+
+	private Task OnWindow(Action work) => OnWindow(() =>
+	{
+		work();
+		return Task.CompletedTask;
+	});
 
 	private async Task Push(string[] words)
 	{
@@ -241,12 +252,12 @@ public sealed class CommandReader
 			_isDialogClosing = false;
 			if (dialog?.GetType().GetEvent("CloseRequested") is { } closeRequested)
 			{
-				closeRequested.AddEventHandler(dialog, Delegate.CreateDelegate(closeRequested.EventHandlerType!, this, nameof(OnDialogCloseRequested)));
+				closeRequested.AddEventHandler(dialog, Delegate.CreateDelegate(closeRequested.EventHandlerType!, this, GetType().GetMethod(nameof(OnDialogCloseRequested), BindingFlags.NonPublic | BindingFlags.Instance)!));
 			}
 		}
 	}
 
-	private void OnDialogCloseRequested(object? sender, EventArgs e) => _isDialogClosing = ReferenceEquals(sender, _watchedDialog);
+	private void OnDialogCloseRequested(object? sender, object e) => _isDialogClosing = ReferenceEquals(sender, _watchedDialog);
 
 	private static bool IsExecuting(object? target)
 		=> target?.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)

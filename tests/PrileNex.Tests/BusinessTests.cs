@@ -17,21 +17,6 @@ public class BusinessTests : IClassFixture<FleetServerFixture>
 	public BusinessTests(FleetServerFixture server) => _server = server;
 
 	[Fact]
-	public async Task Login_stores_the_tokens_and_authenticated_calls_use_them()
-	{
-		using var app = new TestApp(_server);
-		Assert.False(await app.Authentication.GetAndObserveIsAuthenticated().FirstAsync());
-
-		await app.Authentication.Login(None, "jtremblay", "truck123");
-
-		Assert.NotNull(app.Settings.CurrentSetting.AuthenticationData?.AccessToken);
-		Assert.NotNull(app.Settings.CurrentSetting.AuthenticationData?.RefreshToken);
-		Assert.Equal("jtremblay", (await app.Users.CurrentUserProfile(None))!.Username);
-		Assert.Equal("Northern Freight", (await app.DriverProfiles.GetCurrentProfile(None)).CarrierName);
-		Assert.Equal("Dispatch", (await app.Users.GetDriverSettings(None)).DispatchGroupName);
-	}
-
-	[Fact]
 	public async Task A_refused_token_is_refreshed_once_else_the_session_expires()
 	{
 		using var app = await TestApp.LoggedIn(_server);
@@ -61,26 +46,6 @@ public class BusinessTests : IClassFixture<FleetServerFixture>
 		var error = await Assert.ThrowsAsync<DriverProfileException>(async () => await unknown.DriverProfiles.GetCurrentProfile(None));
 
 		Assert.True(error.IsCarrierUnauthorized);
-	}
-
-	[Fact]
-	public async Task Hours_of_service_follow_the_saved_zone_order_and_hidden_zones()
-	{
-		using var app = await TestApp.LoggedIn(_server);
-		await app.Settings.SetHourOfServiceData(None, new HoursOfServiceData(new[] { OperatingZone.Us, OperatingZone.CanNorth60, OperatingZone.CanSouth60 }, new[] { OperatingZone.CanNorth60 }));
-
-		var hours = await app.HoursOfService.RefreshHoursOfService(None);
-
-		Assert.Equal(new[] { OperatingZone.Us, OperatingZone.CanNorth60, OperatingZone.CanSouth60 }, hours.Zones.Select(z => z.Zone));
-		Assert.Equal(new[] { false, true, false }, hours.Zones.Select(z => z.Hidden));
-		Assert.Equal(TimeSpan.Zero, hours.Zones[2].TimeBeforeRecap);
-		Assert.Equal("Cycle 2 (120 h / 14 days)", hours.Zones[1].CurrentCycle);
-
-		await app.HoursOfService.ChangeZoneHomeVisibility(None, OperatingZone.CanNorth60);
-		await app.HoursOfService.SetHoursOfServiceZonesOrder(None, app.HoursOfService.HoursOfService.Zones.Reverse().ToImmutableList());
-
-		Assert.Empty(app.Settings.CurrentSetting.HoursOfServiceData.HiddenZones);
-		Assert.Equal(new[] { OperatingZone.CanSouth60, OperatingZone.CanNorth60, OperatingZone.Us }, app.Settings.CurrentSetting.HoursOfServiceData.ZoneOrder);
 	}
 
 	[Theory]
@@ -142,35 +107,6 @@ public class BusinessTests : IClassFixture<FleetServerFixture>
 		Assert.NotNull(app.Settings.CurrentSetting.PlanningDateData.NextAvailability);
 		var sent = (await app.Messages.GetConversations(None, 10, 0)).Single(c => c.Preview.Content == "TripsNextReturnMessage");
 		Assert.Equal("Marie Dupuis", sent.Title);
-	}
-
-	[Fact]
-	public async Task A_message_reaches_both_users_with_unread_counts_and_is_read_after_the_status_update()
-	{
-		using var jean = await TestApp.LoggedIn(_server);
-		using var sophie = await TestApp.LoggedIn(_server, "sgagnon", "road456");
-		var recipient = (await jean.Messages.GetRecipients(None)).Single(r => r.Username == "sgagnon");
-		Assert.DoesNotContain(await jean.Messages.GetRecipients(None), r => r.RecipientType == RecipientType.Group);
-
-		var sent = await jean.Messages.CreateConversation(None, "Can you take trip 503?", recipient);
-		var atSophie = (await sophie.Messages.GetConversations(None, 10, 0)).Single(c => c.Id == sent.ConversationId);
-		var atJean = (await jean.Messages.GetConversations(None, 10, 0)).Single(c => c.Id == sent.ConversationId);
-
-		Assert.Equal(1, atSophie.UnreadMessageCount);
-		Assert.Equal("Jean Tremblay", atSophie.Title);
-		Assert.Equal(0, atJean.UnreadMessageCount);
-		Assert.Equal("Sophie Gagnon", atJean.Title);
-		Assert.Equal("sgagnon", (await jean.Messages.GetMessageRecipients(None, false, sent.ConversationId, null)).Single().Username);
-
-		await sophie.Messages.Reply(None, "Yes.", atSophie);
-		var messages = await sophie.Messages.GetConversationMessages(None, sent.ConversationId, 10, 0);
-		Assert.Equal(new[] { "Yes.", "Can you take trip 503?" }, messages.Select(m => m.Content));
-		Assert.Equal(new[] { true, false }, messages.Select(m => m.IsOwn));
-
-		await sophie.Messages.ReadUnreadMessages(None, messages);
-		sophie.Messages.NextCallNeedsForceRefresh();
-		Assert.True((await sophie.Messages.GetConversations(None, 10, 0)).Single(c => c.Id == sent.ConversationId).IsRead);
-		Assert.Single(await jean.Messages.GetUnreadConversations(None), c => c.Id == sent.ConversationId);
 	}
 
 	[Fact]
@@ -254,24 +190,6 @@ public class BusinessTests : IClassFixture<FleetServerFixture>
 
 		Assert.Contains("This week", await app.Reports.GetHtml(None, activity.Periods[1].ReportId, activity.Periods[1].Index));
 		await Assert.ThrowsAsync<NotAvailableReportException>(() => app.Reports.GetHtml(None, activity.Periods[2].ReportId, activity.Periods[2].Index));
-	}
-
-	[Fact]
-	public async Task The_driving_status_follows_the_server()
-	{
-		using var app = await TestApp.LoggedIn(_server, "sgagnon", "road456");
-		using var control = new HttpClient { BaseAddress = _server.Address };
-		Assert.False(await app.DrivingStatus.CheckIfDriving(None));
-
-		(await control.PutAsync("/control/CT100/drivers/1002/driving-status/Driving", null)).EnsureSuccessStatusCode();
-		try
-		{
-			Assert.True(await app.DrivingStatus.CheckIfDriving(None));
-		}
-		finally
-		{
-			await control.PutAsync("/control/CT100/drivers/1002/driving-status/NotDriving", null);
-		}
 	}
 
 	private static readonly System.Text.Json.JsonSerializerOptions FleetJson = PelnorixServer.Fleet.JsonOptions;

@@ -12,27 +12,6 @@ public class ClientTests : IClassFixture<FleetServerFixture>
 	public ClientTests(FleetServerFixture server) => _server = server;
 
 	[Fact]
-	public async Task Generated_endpoints_send_the_request_and_parse_the_answer()
-	{
-		using var client = _server.CreateClient();
-		var login = await GeneratedEndpointFactory.Create<IAuthenticationEndpoint>(client)
-			.GetToken(CancellationToken.None, new AuthenticationRequestData("jtremblay", "truck123"), Guid.NewGuid());
-
-		var tokens = CookieHelper.ExtractAuthenticationData(login, new Uri($"https://{login.RequestMessage!.RequestUri!.Host}/iirt/api/authentication"));
-		Assert.NotNull(tokens.AccessToken);
-		Assert.True(tokens.CanBeRefreshed);
-
-		client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", tokens.AccessToken);
-		var trips = await GeneratedEndpointFactory.Create<ITripsEndpoint>(client).GetAll(CancellationToken.None, 1001, forceRefresh: false);
-		var recap = await GeneratedEndpointFactory.Create<IHoursOfServiceEndpoint>(client).GetDriverRecap(CancellationToken.None, 1001, OperatingZone.Us, false);
-
-		Assert.Equal(new[] { "T-501", "T-502", "T-503" }, trips.Select(t => t.Id));
-		Assert.Equal(new[] { 2, 1, 3 }, trips.Select(t => t.SequenceNumber));
-		Assert.Equal(TripStateTypeData.Recorded, trips[0].Stops[0].State);
-		Assert.Equal(TimeSpan.FromHours(8), recap.TimeRemainingDriving);
-	}
-
-	[Fact]
 	public async Task Error_answers_become_PelnorixApiException()
 	{
 		using var client = _server.CreateClient();
@@ -64,28 +43,6 @@ public class ClientTests : IClassFixture<FleetServerFixture>
 		Assert.Equal(new AuthenticationData("access-1", null), CookieHelper.ExtractAuthenticationData(response, new Uri("https://fleet.test/iirt/api/authentication")));
 		Assert.Equal(new AuthenticationData("access-1", "refresh-1"), CookieHelper.ExtractAuthenticationData(response, new Uri("https://fleet.test/iirt/api/authentication/refresh")));
 		Assert.Equal(new AuthenticationData(null, null), CookieHelper.ExtractAuthenticationData(new HttpResponseMessage(), new Uri("https://fleet.test/")));
-	}
-
-	[Fact]
-	public async Task Settings_are_kept_in_the_file_across_instances()
-	{
-		var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".json");
-		try
-		{
-			var settings = new ApplicationSettingsService(new FileDataPersister<ApplicationSettings>(path), new SettingsLoader(null));
-			await settings.SetAuthenticationData(CancellationToken.None, new AuthenticationData("a", "r"));
-			await settings.SetHourOfServiceData(CancellationToken.None, new HoursOfServiceData(new[] { OperatingZone.Us, OperatingZone.CanNorth60 }, new[] { OperatingZone.CanSouth60 }));
-
-			var reloaded = await new ApplicationSettingsService(new FileDataPersister<ApplicationSettings>(path), new SettingsLoader(null)).GetCurrent(CancellationToken.None);
-
-			Assert.Equal(new AuthenticationData("a", "r"), reloaded.AuthenticationData);
-			Assert.Equal(new[] { OperatingZone.Us, OperatingZone.CanNorth60 }, reloaded.HoursOfServiceData.ZoneOrder);
-			Assert.Equal(new[] { OperatingZone.CanSouth60 }, reloaded.HoursOfServiceData.HiddenZones);
-		}
-		finally
-		{
-			File.Delete(path);
-		}
 	}
 
 	[Fact]

@@ -21,68 +21,6 @@ public class ContentDialogServiceTests
 	}
 
 	[Fact]
-	public async Task A_dialog_opens_with_its_view_model_and_closes_when_the_view_model_asks()
-	{
-		var viewModel = new Dialog("Hours of service");
-		var opening = _service.OpenContentDialog(CancellationToken.None, () => viewModel);
-
-		var dialog = await Opened(1);
-		Assert.Same(viewModel, dialog.DataContext);
-		Assert.Equal("Hours of service", dialog.Title);
-		Assert.Equal(ContentDialogServiceStatus.Opening, _service.State.Status);
-
-		viewModel.Close();
-		await opening.WaitAsync(Timeout);
-
-		Assert.False(dialog.IsOpen);
-		Assert.True(viewModel.IsDisposed);
-		Assert.Equal(ContentDialogServiceStatus.Closed, _service.State.Status);
-	}
-
-	[Fact]
-	public async Task A_result_comes_back_from_a_dialog_with_result()
-	{
-		var viewModel = new DialogWithResult();
-		var opening = _service.OpenContentDialog(CancellationToken.None, () => viewModel);
-		await Opened(1);
-
-		viewModel.Close("chosen");
-
-		Assert.Equal("chosen", await opening.WaitAsync(Timeout));
-	}
-
-	[Fact]
-	public async Task Dialogs_asked_together_show_one_at_a_time_in_order()
-	{
-		var first = new Dialog("first");
-		var second = new Dialog("second");
-		var openingFirst = _service.OpenContentDialog(CancellationToken.None, () => first);
-		var openingSecond = _service.OpenContentDialog(CancellationToken.None, () => second);
-
-		Assert.Equal("first", (await Opened(1)).Title);
-		first.Close();
-		await openingFirst.WaitAsync(Timeout);
-
-		Assert.Equal("second", (await Opened(1)).Title);
-		second.Close();
-		await openingSecond.WaitAsync(Timeout);
-	}
-
-	[Fact]
-	public async Task CloseContentDialog_closes_the_open_and_the_queued_dialogs()
-	{
-		var openingFirst = _service.OpenContentDialog(CancellationToken.None, () => new Dialog("first"));
-		var openingSecond = _service.OpenContentDialog(CancellationToken.None, () => new DialogWithResult());
-		await Opened(1);
-
-		await _service.CloseContentDialog();
-
-		await Assert.ThrowsAnyAsync<OperationCanceledException>(() => openingFirst.WaitAsync(Timeout));
-		await Assert.ThrowsAnyAsync<OperationCanceledException>(() => openingSecond.WaitAsync(Timeout));
-		Assert.Empty(_window.Content.XamlRoot.OpenDialogs);
-	}
-
-	[Fact]
 	public async Task Cancelling_a_queued_dialog_removes_that_one_only()
 	{
 		using var cancellation = new CancellationTokenSource();

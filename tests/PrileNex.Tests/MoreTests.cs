@@ -31,8 +31,8 @@ public class MoreTests : IClassFixture<TestFleetFixture>
 		await program.Until(() => program.Get<ObservableCollection<HoursOfServiceItem>>("HoursOfServiceZoneInfo.Items")[0].IsHidden);
 
 		using var restarted = await program.Restart();
-		var home = restarted.Get<HoursOfServiceSectionContentViewModel>("Content.HoursOfServiceZoneInfo").Items.Select(i => i.Zone.Zone);
-		Assert.Equal(new[] { OperatingZone.Us, OperatingZone.CanNorth60 }, home);
+		await restarted.Until(() => restarted.Get<HoursOfServiceSectionContentViewModel>("Content.HoursOfServiceZoneInfo").Items.Select(i => i.Zone.Zone)
+			.SequenceEqual(new[] { OperatingZone.Us, OperatingZone.CanNorth60 }));
 	}
 
 	[Fact]
