@@ -121,15 +121,6 @@ public static class ViewModelExtensions
 			: validator.ValidateAsync(new ValidationContext<object>(viewModel), ct);
 	}
 
-	public static async Task ValidateAndThrow(this IViewModel viewModel)
-	{
-		var result = await viewModel.Validate(CancellationToken.None);
-		if (!result.IsValid)
-		{
-			throw new ValidationException(result.Errors);
-		}
-	}
-
 	internal static void LogError(this IViewModel viewModel, Exception error, string name)
 		=> viewModel.ServiceProvider?.GetService<ILogger<ViewModelBase>>()?.LogError(error, "{Property} of {ViewModel} failed.", name, viewModel.Name);
 }
