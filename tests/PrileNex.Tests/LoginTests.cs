@@ -29,6 +29,18 @@ public class LoginTests : IClassFixture<TestFleetFixture>
 		Assert.Equal("Jean", (await restarted.Service<PrileNex.Business.IUserService>().CurrentUserProfile(CancellationToken.None))!.FirstName);
 	}
 
+	[Fact]
+	public async Task A_session_that_expired_brings_back_Login()
+	{
+		using var program = await TestProgram.LoggedIn(_server);
+		await program.Service<IApplicationSettingsService>().SetAuthenticationData(CancellationToken.None, new AuthenticationData("expired", "expired"));
+
+		using var restarted = await program.Restart();
+
+		Assert.IsType<LoginPageViewModel>(restarted.Page);
+		Assert.Null(restarted.Service<IApplicationSettingsService>().CurrentSetting.AuthenticationData);
+	}
+
 	[Theory]
 	[InlineData("CT100", "", "truck123", "LoginError_Default_Content")]
 	[InlineData("CT100", "jtremblay", "wrong", "LoginError_Default_Content")]

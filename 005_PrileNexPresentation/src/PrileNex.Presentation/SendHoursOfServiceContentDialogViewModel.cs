@@ -38,6 +38,6 @@ public class SendHoursOfServiceContentDialogViewModelValidator : AbstractValidat
 {
 	public SendHoursOfServiceContentDialogViewModelValidator(IStringLocalizer localizer)
 	{
-		RuleFor(x => x.EmailAddress).NotEmpty().EmailAddress().WithMessage(_ => localizer[nameof(Resources.ValidationNotEmpty_Email)]);
+		RuleFor(x => x.EmailAddress).NotEmpty().EmailAddress().WithMessage(_ => localizer[nameof(Resources.ProfileFlyout_InvalidEmailMessage)]);
 	}
 }

@@ -106,7 +106,8 @@ public sealed class Startup : IDisposable
 
 	private void AddLogging(ILoggingBuilder logging)
 	{
-		logging.SetMinimumLevel(Configuration.GetValue("Logging:MinimumLevel", LogLevel.Information));
+		var minimumLevel = Configuration.GetValue("Logging:MinimumLevel", LogLevel.Information);
+		logging.SetMinimumLevel(minimumLevel);
 		if (Configuration.GetValue<bool>("Logging:IsConsoleLoggingEnabled"))
 		{
 			logging.AddConsole();
@@ -115,7 +116,7 @@ public sealed class Startup : IDisposable
 		if (Configuration.GetValue<bool>("Logging:IsFileLoggingEnabled"))
 		{
 			logging.AddSerilog(new LoggerConfiguration()
-				.MinimumLevel.Verbose()
+				.MinimumLevel.Is((Serilog.Events.LogEventLevel)(int)minimumLevel)
 				.WriteTo.File(Path.Combine(SettingsFolder, "logs", "prilenex-.log"), rollingInterval: RollingInterval.Day, shared: true)
 				.CreateLogger(), dispose: true);
 		}
