@@ -38,6 +38,15 @@ public class DiagnosticsTests : IClassFixture<TestFleetFixture>
 	}
 
 	[Fact]
+	public async Task A_mock_flag_is_ignored_while_the_mocks_are_off()
+	{
+		using var program = await TestProgram.LoggedIn(_server, settings: ("Mock:AreReportsMocked", "true"));
+		await program.Do("run shell.Menu.ShowSection More", "run NavigateToReportPage");
+
+		Assert.Equal("Driver activity", program.Get<ImmutableList<ReportListItem>>("Reports")[0].Title);
+	}
+
+	[Fact]
 	public async Task The_diagnostics_page_opens_the_licences_and_logs_the_test_errors_instead_of_crashing()
 	{
 		using var program = await TestProgram.Start(_server);

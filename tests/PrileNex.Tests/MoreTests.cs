@@ -104,6 +104,16 @@ public class MoreTests : IClassFixture<TestFleetFixture>
 	}
 
 	[Fact]
+	public async Task A_device_language_the_app_lacks_gives_English()
+	{
+		CultureInfo.CurrentUICulture = new CultureInfo("de-DE");
+		using var program = await TestProgram.LoggedIn(_server);
+		await program.Do("run shell.Menu.ShowSection More", "run OpenProfile");
+
+		Assert.Equal("en", program.Get<CultureInfo>("dialog.SelectedCulture").Name);
+	}
+
+	[Fact]
 	public async Task More_shows_the_version_and_opens_the_licence_agreement()
 	{
 		using var program = await TestProgram.LoggedIn(_server);
