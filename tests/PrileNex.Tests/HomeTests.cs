@@ -79,6 +79,20 @@ public class HomeTests : IClassFixture<TestFleetFixture>
 	}
 
 	[Fact]
+	public async Task A_trip_pushed_by_dispatch_shows_on_the_trips_page()
+	{
+		using var program = await TestProgram.LoggedIn(_server, "lbouchard", "lock789");
+		await program.Do("run shell.Menu.ShowSection Trips");
+		Assert.Empty(program.Get<ImmutableList<Stop>>("Content.Stops"));
+
+		var trip = new { id = "T-900", active = true, startDate = DateTime.Today.AddDays(1), state = "Open", stops = new[] { new { id = "S-9", client = "Early Freight", state = "Recorded", address = new { city = "Laval" } } } };
+		await _server.Control(HttpMethod.Post, "drivers/1003/trips", trip);
+		await program.Do("push trips");
+
+		await program.Until(() => program.Get<ImmutableList<Stop>>("Content.Stops").SingleOrDefault()?.Client == "Early Freight");
+	}
+
+	[Fact]
 	public async Task Without_network_the_banner_shows_and_the_pages_load_again_when_it_comes_back()
 	{
 		using var program = await TestProgram.LoggedIn(_server);
