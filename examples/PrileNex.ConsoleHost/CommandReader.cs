@@ -1,3 +1,4 @@
+// Stand-in for the Uno head (004_PrileNexMobile), which no registry here can build: its screens, played from typed commands.
 using System.Collections;
 using System.Globalization;
 using System.Reflection;

@@ -1,3 +1,4 @@
+// Stand-in for the Uno head (004_PrileNexMobile), which no registry here can build: the phone's services, played on the console.
 using System.Reactive.Subjects;
 using Chinook.DynamicMvvm;
 using MessageDialogService;
