@@ -1,6 +1,6 @@
+// Stand-in for the Uno head (004_PrileNexMobile), which no registry here can build: starts the program with the console's services, then reads commands from standard input.
 using PrileNex.ConsoleHost;
 
-// The stand-in for the Uno head: starts the program with the console's services, then reads commands from standard input.
 // Usage: dotnet run --project examples/PrileNex.ConsoleHost [-- --data <folder>]
 var dataFolder = args.SkipWhile(a => a != "--data").Skip(1).FirstOrDefault()
 	?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "PrileNex.ConsoleHost");
