@@ -1,5 +1,3 @@
-using Chinook.SectionsNavigation.Reactive;
-
 namespace PrileNex.Presentation;
 
 /// <summary>
@@ -17,14 +15,6 @@ public sealed class ShellViewModel : ViewModel
 /// </summary>
 public sealed class MenuViewModel : ViewModel
 {
-	public MenuViewModel()
-	{
-		var navigator = this.GetService<ISectionsNavigator>();
-		AddDisposable(navigator.ObserveCurrentState().Subscribe(state => ActiveSection = state.ActiveSection));
-	}
-
-	public string? ActiveSection { get => this.Get(this.GetService<ISectionsNavigator>().State.ActiveSection); private set => this.Set(value); }
-
 	/// <summary>
 	/// Shows the section named by the parameter (Home, Messages, HOS, Trips or More) where it was left; not before login.
 	/// </summary>

@@ -38,7 +38,7 @@ public sealed class Startup : IDisposable
 
 	public string SettingsFolder { get; }
 
-	public IConfiguration Configuration { get; }
+	private IConfiguration Configuration { get; }
 
 	public IServiceProvider Services { get; private set; } = null!;
 
@@ -52,7 +52,6 @@ public sealed class Startup : IDisposable
 		var services = new ServiceCollection();
 		addHostServices(services);
 
-		services.AddSingleton(Configuration);
 		services.AddSingleton(new OverrideSettings(Path.Combine(SettingsFolder, "appsettings.override.json"), Configuration));
 		services.AddLogging(logging => AddLogging(logging));
 		services.Configure<MockOptions>(options =>

@@ -11,6 +11,7 @@ public sealed class DrivingStatusController : IDrivingStatusController, IDisposa
 	private readonly ILogger<DrivingStatusController> _logger;
 	private readonly SemaphoreSlim _gate = new(1, 1);
 	private readonly IDisposable _polling;
+	private bool _isDriving;
 
 	public DrivingStatusController(IDrivingStatusService drivingStatusService, IAuthenticationService authenticationService, TimeSpan interval, ILogger<DrivingStatusController> logger)
 	{
@@ -33,8 +34,6 @@ public sealed class DrivingStatusController : IDrivingStatusController, IDisposa
 			});
 	}
 
-	public bool IsDriving { get; private set; }
-
 	public event EventHandler<IsDrivingChangedEventArgs>? DrivingStatusChanged;
 
 	public async Task Refresh(CancellationToken ct)
@@ -56,9 +55,9 @@ public sealed class DrivingStatusController : IDrivingStatusController, IDisposa
 
 	private void Change(bool isDriving)
 	{
-		if (isDriving != IsDriving)
+		if (isDriving != _isDriving)
 		{
-			IsDriving = isDriving;
+			_isDriving = isDriving;
 			DrivingStatusChanged?.Invoke(this, new IsDrivingChangedEventArgs(isDriving));
 		}
 	}

@@ -5,8 +5,6 @@ namespace PrileNex.Presentation;
 /// </summary>
 public interface IDrivingStatusController
 {
-	bool IsDriving { get; }
-
 	event EventHandler<IsDrivingChangedEventArgs>? DrivingStatusChanged;
 
 	/// <summary>
