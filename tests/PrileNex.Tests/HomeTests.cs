@@ -18,7 +18,7 @@ public class HomeTests : IClassFixture<TestFleetFixture>
 	{
 		using var program = await TestProgram.LoggedIn(_server);
 
-		Assert.Equal(3, program.Get<HoursOfServiceSectionContentViewModel>("Content.HoursOfServiceZoneInfo").Items.Count);
+		await program.Until(() => program.Get<HoursOfServiceSectionContentViewModel>("Content.HoursOfServiceZoneInfo").Items.Count == 3);
 		var trips = program.Get<ImmutableList<HomeTripItemViewModel>>("Content.Trips");
 		Assert.Equal("Maple Foods", trips[0].Item.NextTrip!.Stops[0].Client);
 		Assert.Equal("safety-bulletin", program.Get<Document>("Content.LatestDocument").DisplayName);
