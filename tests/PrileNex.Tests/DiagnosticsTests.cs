@@ -105,8 +105,9 @@ public class DiagnosticsTests : IClassFixture<TestFleetFixture>
 		await program.Do("set shell.DiagnosticsOverlay.HttpDebugger.HideRequestHeaders true", "run shell.DiagnosticsOverlay.HttpDebugger.CloseDetails");
 		Assert.Null(debugger.SelectedTrace);
 
+		// The app keeps polling while the list clears: the requests made before are gone.
 		await program.Do("run shell.DiagnosticsOverlay.HttpDebugger.Clear");
-		Assert.Empty(debugger.Traces);
+		Assert.DoesNotContain(debugger.Traces, t => t.Trace.Method == "POST");
 	}
 
 	[Fact]

@@ -23,9 +23,13 @@ public class MoreTests : IClassFixture<TestFleetFixture>
 		await program.Do("run shell.Menu.ShowSection HOS", "run ToggleReorder");
 		Assert.True(program.Get<bool>("IsOrdering"));
 
-		// The user drags the first zone to the end.
-		program.Get<ObservableCollection<HoursOfServiceItem>>("HoursOfServiceZoneInfo.Items").Move(0, 2);
-		await program.Until(() => program.Service<IApplicationSettingsService>().CurrentSetting.HoursOfServiceData.ZoneOrder[2] == OperatingZone.CanNorth60);
+		// The user drags the first zone to the end, on the UI thread.
+		await program.Host.Window.DispatcherQueue.RunTaskAsync(default, () =>
+		{
+			program.Get<ObservableCollection<HoursOfServiceItem>>("HoursOfServiceZoneInfo.Items").Move(0, 2);
+			return Task.CompletedTask;
+		});
+		await program.Until(() => program.Service<IHoursOfServiceService>().HoursOfService.Zones[2].Zone == OperatingZone.CanNorth60);
 
 		await program.Do("run HoursOfServiceZoneInfo.ToggleVisibility @HoursOfServiceZoneInfo.Items.0.Zone");
 		await program.Until(() => program.Get<ObservableCollection<HoursOfServiceItem>>("HoursOfServiceZoneInfo.Items")[0].IsHidden);

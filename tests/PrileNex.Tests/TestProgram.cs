@@ -118,12 +118,18 @@ public sealed class TestProgram : IDisposable
 	/// </summary>
 	public async Task Until(Func<bool> condition)
 	{
-		for (var i = 0; i < 200 && !condition(); i++)
+		var holds = false;
+		for (var i = 0; i < 200 && !holds; i++)
 		{
-			await Reader.Settle(Task.Delay(50));
+			// Looks on the UI thread, as the screen does, so that a list is never seen half refilled.
+			await Host.Window.DispatcherQueue.RunTaskAsync(default, () => Task.FromResult(holds = condition()));
+			if (!holds)
+			{
+				await Reader.Settle(Task.Delay(50));
+			}
 		}
 
-		Assert.True(condition());
+		Assert.True(holds);
 	}
 
 	public void Dispose()
