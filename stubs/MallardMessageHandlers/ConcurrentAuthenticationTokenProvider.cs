@@ -4,7 +4,7 @@ using Microsoft.Extensions.Logging;
 namespace MallardMessageHandlers;
 
 /// <summary>
-/// A token provider whose concurrent callers share one refresh.
+/// A token provider whose callers refused with the same token share one refresh, and learn once that the token expired.
 /// </summary>
 public class ConcurrentAuthenticationTokenProvider<TAuthenticationToken> : IAuthenticationTokenProvider<TAuthenticationToken>
 	where TAuthenticationToken : IAuthenticationToken
@@ -15,6 +15,8 @@ public class ConcurrentAuthenticationTokenProvider<TAuthenticationToken> : IAuth
 	private readonly Func<CancellationToken, HttpRequestMessage, TAuthenticationToken, Task<TAuthenticationToken>> _refreshToken;
 	private readonly object _lock = new();
 	private Task<TAuthenticationToken>? _refreshing;
+	private TAuthenticationToken? _refreshed;
+	private TAuthenticationToken? _expired;
 
 	public ConcurrentAuthenticationTokenProvider(
 		ILoggerFactory loggerFactory,
@@ -34,19 +36,32 @@ public class ConcurrentAuthenticationTokenProvider<TAuthenticationToken> : IAuth
 	{
 		lock (_lock)
 		{
-			if (_refreshing is { IsCompleted: false })
+			if (_refreshing is { IsCanceled: false } && IsSame(_refreshed, unauthorizedToken))
 			{
-				_logger.LogDebug("A refresh is already running; waiting for it.");
+				_logger.LogDebug("This token is already refreshed; sharing that refresh.");
 				return _refreshing;
 			}
 
+			_refreshed = unauthorizedToken;
 			return _refreshing = _refreshToken(ct, request, unauthorizedToken);
 		}
 	}
 
 	public Task NotifySessionExpired(CancellationToken ct, HttpRequestMessage request, TAuthenticationToken unauthorizedToken)
 	{
+		lock (_lock)
+		{
+			if (IsSame(_expired, unauthorizedToken))
+			{
+				return Task.CompletedTask;
+			}
+
+			_expired = unauthorizedToken;
+		}
+
 		_logger.LogInformation("The session expired.");
 		return _notifySessionExpired(ct, request, unauthorizedToken);
 	}
+
+	private static bool IsSame(TAuthenticationToken? known, TAuthenticationToken token) => known is not null && EqualityComparer<TAuthenticationToken>.Default.Equals(known, token);
 }

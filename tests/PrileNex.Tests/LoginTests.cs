@@ -1,3 +1,4 @@
+using System.Net.Http.Json;
 using Microsoft.Extensions.Localization;
 using PrileNex.Client;
 using PrileNex.Presentation;
@@ -39,6 +40,24 @@ public class LoginTests : IClassFixture<TestFleetFixture>
 
 		Assert.IsType<LoginPageViewModel>(restarted.Page);
 		Assert.Null(restarted.Service<IApplicationSettingsService>().CurrentSetting.AuthenticationData);
+	}
+
+	[Fact]
+	public async Task A_restart_whose_access_token_is_refused_refreshes_it_with_the_saved_refresh_token_and_opens_Home()
+	{
+		using var program = await TestProgram.LoggedIn(_server);
+		var refused = program.Service<IApplicationSettingsService>().CurrentSetting.AuthenticationData;
+
+		// Meanwhile the driver logs in elsewhere and refreshes there: the server refuses the app's access token, not its refresh token.
+		using var restarted = await program.Restart(async () =>
+		{
+			using var elsewhere = new HttpClient { BaseAddress = _server.Address };
+			await elsewhere.PostAsJsonAsync("CT100/iirt/api/authentication", new AuthenticationRequestData("jtremblay", "truck123"));
+			(await elsewhere.PostAsync("CT100/iirt/api/authentication/refresh", null)).EnsureSuccessStatusCode();
+		});
+
+		Assert.IsType<HomePageViewModel>(restarted.Page);
+		Assert.NotEqual(refused, restarted.Service<IApplicationSettingsService>().CurrentSetting.AuthenticationData);
 	}
 
 	[Theory]

@@ -84,11 +84,12 @@ public sealed class TestProgram : IDisposable
 	}
 
 	/// <summary>
-	/// Quits and starts the program again on the same settings folder.
+	/// Quits and starts the program again on the same settings folder; <paramref name="meanwhile"/> happens while it is quit.
 	/// </summary>
-	public async Task<TestProgram> Restart()
+	public async Task<TestProgram> Restart(Func<Task>? meanwhile = null)
 	{
 		Program.Dispose();
+		await (meanwhile?.Invoke() ?? Task.CompletedTask);
 		return await Start(_server, Folder, _settings);
 	}
 

@@ -1,4 +1,3 @@
-using System.Net;
 using Chinook.DynamicMvvm;
 using FluentValidation;
 using MallardMessageHandlers;
@@ -125,7 +124,6 @@ public sealed class Startup : IDisposable
 	{
 		var environment = Configuration.GetSection("Environments").GetSection(Configuration["Environment"]!);
 		var apiAddress = environment["ApiAddress"] ?? throw new InvalidOperationException($"The environment {Configuration["Environment"]} has no ApiAddress.");
-		var cookies = new CookieContainer();
 
 		services.AddSingleton<IObservableDataPersister<ApplicationSettings>>(new FileDataPersister<ApplicationSettings>(Path.Combine(SettingsFolder, "settings.json")));
 		services.AddSingleton<ISettingsLoaderService>(new FileSettingsLoaderService(Path.Combine(SettingsFolder, "legacy-settings.json")));
@@ -134,14 +132,13 @@ public sealed class Startup : IDisposable
 		services.AddSingleton<IPushNotificationsRepository, PushNotificationsRepository>();
 		services.AddSingleton(new HttpTraceRecorder(Configuration.GetValue<bool>("HttpDebugger:IsEnabled")));
 
-		// The login and the token refresh go without the token; every other call carries it.
+		// The login and the token refresh go without the access token, with the saved refresh token; every other call carries the access token.
 		HttpClient Client(IServiceProvider s, bool withToken)
 		{
-			HttpMessageHandler handler = new HttpTraceHandler(s.GetRequiredService<HttpTraceRecorder>()) { InnerHandler = new HttpClientHandler { CookieContainer = cookies } };
-			if (withToken)
-			{
-				handler = new AuthenticationTokenHandler<AuthenticationData>(s.GetRequiredService<AuthenticationService>()) { InnerHandler = handler };
-			}
+			HttpMessageHandler handler = new HttpTraceHandler(s.GetRequiredService<HttpTraceRecorder>()) { InnerHandler = new HttpClientHandler { UseCookies = false } };
+			handler = withToken
+				? new AuthenticationTokenHandler<AuthenticationData>(s.GetRequiredService<AuthenticationService>()) { InnerHandler = handler }
+				: new RefreshTokenCookieHandler(s.GetRequiredService<IApplicationSettingsService>()) { InnerHandler = handler };
 
 			handler = new PelnorixErrorHandler { InnerHandler = handler };
 			return new HttpClient(new CarrierAddressHandler(s.GetRequiredService<ICarrierProviderService>(), apiAddress) { InnerHandler = handler }) { BaseAddress = CarrierAddressHandler.PlaceholderAddress };
