@@ -1,5 +1,6 @@
 // Stand-in for the Uno head (004_PrileNexMobile), which no registry here can build: its screens, played from typed commands.
 using System.Collections;
+using System.ComponentModel;
 using System.Globalization;
 using System.Reflection;
 using Chinook.DataLoader;
@@ -316,6 +317,12 @@ public sealed class CommandReader
 			foreach (var property in target.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(p => p.GetIndexParameters().Length == 0 && p.DeclaringType != typeof(ViewModelBase)))
 			{
 				ShowProperty(property.Name, property.GetValue(target));
+
+				// The errors of the view model's last validation, under their field as its view shows them.
+				foreach (var error in (target as INotifyDataErrorInfo)?.GetErrors(property.Name) ?? Array.Empty<object>())
+				{
+					_output.WriteLine($"    ! {error}");
+				}
 			}
 		}
 

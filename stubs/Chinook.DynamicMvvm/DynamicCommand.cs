@@ -87,11 +87,12 @@ public sealed class DynamicCommand : IDynamicCommand
 			return;
 		}
 
-		using var cancellation = CancellationTokenSource.CreateLinkedTokenSource(ct, _lifetime.Token);
+		// The run's token stays linked after the run ends: what the run started without awaiting ends with the command's view model.
+		var token = ct.CanBeCanceled ? CancellationTokenSource.CreateLinkedTokenSource(ct, _lifetime.Token).Token : _lifetime.Token;
 		SetExecutions(+1);
 		try
 		{
-			await _execute(cancellation.Token, parameter);
+			await _execute(token, parameter);
 		}
 		finally
 		{

@@ -1,16 +1,18 @@
 // Stand-in for Chinook.DynamicMvvm, which no registry here serves.
+using System.Collections;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace Chinook.DynamicMvvm;
 
-public class ViewModelBase : IViewModel
+public class ViewModelBase : IViewModel, INotifyDataErrorInfo
 {
 	private readonly Dictionary<string, object> _entries = new();
 	private readonly List<IDisposable> _disposables = new();
 	private readonly CancellationTokenSource _lifetime = new();
 	private readonly IServiceProvider? _serviceProvider;
+	private IReadOnlyDictionary<string, string[]> _errors = new Dictionary<string, string[]>();
 
 	/// <summary>
 	/// Gets or sets the service provider of the view models that are given none.
@@ -25,6 +27,8 @@ public class ViewModelBase : IViewModel
 
 	public event PropertyChangedEventHandler? PropertyChanged;
 
+	public event EventHandler<DataErrorsChangedEventArgs>? ErrorsChanged;
+
 	public string Name { get; }
 
 	public IServiceProvider? ServiceProvider => _serviceProvider ?? DefaultServiceProvider;
@@ -32,6 +36,17 @@ public class ViewModelBase : IViewModel
 	public bool IsDisposed { get; private set; }
 
 	public CancellationToken CancellationToken => _lifetime.Token;
+
+	/// <summary>
+	/// Gets a value indicating whether the last validation found errors.
+	/// </summary>
+	public bool HasErrors => _errors.Count > 0;
+
+	/// <summary>
+	/// Gets the errors of the last validation for the property, or for all when none is named.
+	/// </summary>
+	public IEnumerable GetErrors(string? propertyName)
+		=> string.IsNullOrEmpty(propertyName) ? _errors.Values.SelectMany(e => e) : _errors.GetValueOrDefault(propertyName) ?? Array.Empty<string>();
 
 	public T GetOrCreate<T>(string name, Func<T> factory)
 	{
@@ -107,6 +122,19 @@ public class ViewModelBase : IViewModel
 		if (!IsDisposed)
 		{
 			PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+		}
+	}
+
+	/// <summary>
+	/// Keeps the errors of a validation per property, in place of the last one's.
+	/// </summary>
+	internal void SetErrors(IEnumerable<(string Property, string Message)> errors)
+	{
+		var previous = _errors;
+		_errors = errors.GroupBy(e => e.Property, e => e.Message).ToDictionary(g => g.Key, g => g.ToArray());
+		foreach (var property in previous.Keys.Union(_errors.Keys))
+		{
+			ErrorsChanged?.Invoke(this, new DataErrorsChangedEventArgs(property));
 		}
 	}
 

@@ -110,15 +110,15 @@ public static class ViewModelExtensions
 		=> viewModel.Replace(name ?? child.Name, child);
 
 	/// <summary>
-	/// Validates the view model with the validator registered for its type.
+	/// Validates the view model with the validator registered for its type; the view model keeps the errors found per property.
 	/// </summary>
-	public static Task<ValidationResult> Validate(this IViewModel viewModel, CancellationToken ct)
+	public static async Task<ValidationResult> Validate(this IViewModel viewModel, CancellationToken ct)
 	{
 		var validator = (IValidator?)viewModel.ServiceProvider?.GetService(typeof(IValidator<>).MakeGenericType(viewModel.GetType()));
+		var result = validator is null ? new ValidationResult() : await validator.ValidateAsync(new ValidationContext<object>(viewModel), ct);
+		(viewModel as ViewModelBase)?.SetErrors(result.Errors.Select(e => (e.PropertyName, e.ErrorMessage)));
 
-		return validator is null
-			? Task.FromResult(new ValidationResult())
-			: validator.ValidateAsync(new ValidationContext<object>(viewModel), ct);
+		return result;
 	}
 
 	internal static void LogError(this IViewModel viewModel, Exception error, string name)

@@ -54,6 +54,9 @@ namespace Chinook.SectionsNavigation
 
 		Task OpenModal(CancellationToken ct, Func<object> viewModelProvider);
 
+		/// <summary>
+		/// Closes the top modal: the view model it opened with and the pages pushed on it.
+		/// </summary>
 		Task CloseModal(CancellationToken ct);
 	}
 
@@ -63,6 +66,7 @@ namespace Chinook.SectionsNavigation
 	public sealed class SectionsNavigator : ISectionsNavigator
 	{
 		private readonly object _lock = new();
+		private readonly HashSet<object> _modalRoots = new(ReferenceEqualityComparer.Instance);
 
 		public SectionsNavigator(IEnumerable<string> sectionNames)
 		{
@@ -130,13 +134,22 @@ namespace Chinook.SectionsNavigation
 
 		public Task OpenModal(CancellationToken ct, Func<object> viewModelProvider)
 		{
-			Change(state => state with { Modals = new NavigationStack(state.Modals.ViewModels.Add(viewModelProvider())) });
+			Change(state =>
+			{
+				var viewModel = viewModelProvider();
+				_modalRoots.Add(viewModel);
+				return state with { Modals = new NavigationStack(state.Modals.ViewModels.Add(viewModel)) };
+			});
 			return Task.CompletedTask;
 		}
 
 		public Task CloseModal(CancellationToken ct)
 		{
-			Change(state => state with { Modals = NavigationStack.Empty });
+			Change(state =>
+			{
+				var top = Math.Max(state.Modals.ViewModels.FindLastIndex(_modalRoots.Contains), 0);
+				return state with { Modals = new NavigationStack(state.Modals.ViewModels.RemoveRange(top, state.Modals.ViewModels.Count - top)) };
+			});
 			return Task.CompletedTask;
 		}
 
@@ -147,6 +160,7 @@ namespace Chinook.SectionsNavigation
 			{
 				previous = State;
 				next = State = change(previous);
+				_modalRoots.IntersectWith(next.Modals.ViewModels);
 			}
 
 			if (ReferenceEquals(previous, next))

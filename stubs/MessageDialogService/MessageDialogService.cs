@@ -100,8 +100,11 @@ public class MessageDialogBuilder
 		return this;
 	}
 
+	/// <summary>
+	/// Adds the Cancel button, labelled with the app's "Default_Cancel" resource.
+	/// </summary>
 	public MessageDialogBuilder CancelCommand()
-		=> Button(b => b.Label("Cancel", localize: false), b => b.Cancel());
+		=> Button(b => b.Label("Default_Cancel"), b => b.Cancel());
 
 	public MessageDialogBuilder AcceptCommand(string labelKey)
 		=> Button(b => b.Label(labelKey), b => b.Default());
@@ -134,11 +137,8 @@ public static class MessageDialogBuilderExtensions
 	/// Labels the button with the text of the resource key.
 	/// </summary>
 	public static MessageDialogButtonBuilder Label(this MessageDialogButtonBuilder button, string labelKey)
-		=> button.Label(labelKey, localize: true);
-
-	internal static MessageDialogButtonBuilder Label(this MessageDialogButtonBuilder button, string label, bool localize)
 	{
-		button.LabelText = localize ? button.Localize(label) : label;
+		button.LabelText = button.Localize(labelKey);
 		return button;
 	}
 }

@@ -1,6 +1,7 @@
 using System.Collections.Immutable;
 using System.Collections.ObjectModel;
 using System.Globalization;
+using Microsoft.Extensions.Localization;
 using PrileNex.Business;
 using PrileNex.Client;
 using PrileNex.Presentation;
@@ -43,8 +44,9 @@ public class MoreTests : IClassFixture<TestFleetFixture>
 	public async Task The_logbook_is_emailed_to_a_valid_address_only()
 	{
 		using var program = await TestProgram.LoggedIn(_server);
-		await program.Do("run shell.Menu.ShowSection HOS", "run SendEmail", "set dialog.EmailAddress not-an-address", "run dialog.SendEmail");
+		await program.Do("run shell.Menu.ShowSection HOS", "run SendEmail", "set dialog.EmailAddress not-an-address", "run dialog.SendEmail", "show dialog");
 		Assert.False(program.Get<bool>("dialog.MailSent"));
+		Assert.Contains($"! {program.Service<IStringLocalizer>()["ProfileFlyout_InvalidEmailMessage"]}", program.Output.ToString());
 
 		await program.Do("set dialog.EmailAddress jean@home.example", "run dialog.SendEmail");
 		Assert.True(program.Get<bool>("dialog.MailSent"));
