@@ -58,10 +58,10 @@ public sealed class CommandReader
 			case "quit":
 				return false;
 			case "show":
-				// The first look subscribes the page's values; they are shown once they arrived.
-				new CommandReader(_host, _program, TextWriter.Null).Show(words.Length > 1 ? Resolve(words[1]) : Page, words.Length > 1 ? words[1] : null);
+				// The first look subscribes the page's values; they are shown once they arrived. Both look on the UI thread, as the screen does.
+				await OnWindow(() => new CommandReader(_host, _program, TextWriter.Null).Show(words.Length > 1 ? Resolve(words[1]) : Page, words.Length > 1 ? words[1] : null));
 				await Settle(Task.CompletedTask);
-				Show(words.Length > 1 ? Resolve(words[1]) : Page, words.Length > 1 ? words[1] : null);
+				await OnWindow(() => Show(words.Length > 1 ? Resolve(words[1]) : Page, words.Length > 1 ? words[1] : null));
 				break;
 			case "set":
 				await OnWindow(() => Set(words[1], words.Length > 2 ? words[2] : string.Empty));
@@ -155,7 +155,12 @@ public sealed class CommandReader
 	private (object? Target, string Name) Split(string path)
 	{
 		var last = path.LastIndexOf('.');
-		return last < 0 ? (Page, path) : (Resolve(path[..last]), path[(last + 1)..]);
+		var (target, name) = last < 0 ? (Page, path) : (Resolve(path[..last]), path[(last + 1)..]);
+
+		// As in Resolve, a path goes through a loader that has no such member to its data.
+		return target is IDataLoader loader && target.GetType().GetMember(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase).Length == 0
+			? (new LoaderState(loader).State.Data, name)
+			: (target, name);
 	}
 
 	private async Task Run(string path, string? argument)

@@ -98,7 +98,7 @@ public class DiagnosticsTests : IClassFixture<TestFleetFixture>
 	{
 		using var program = await TestProgram.LoggedIn(_server, settings: ("HttpDebugger:IsEnabled", "true"));
 		var debugger = program.Get<HttpDebuggerViewModel>("shell.DiagnosticsOverlay.HttpDebugger");
-		Assert.Contains(debugger.Traces, t => t.Trace.Method == "POST" && t.Trace.UrlDisplay == "/CT100/iirt/api/authentication" && t.Trace.Status == HttpTraceStatus.Succeeded);
+		Assert.Contains(debugger.Traces, t => t.Trace.Method == "POST" && t.Trace.UrlDisplay == "/CT100/iirt/api/authentication" && t.Trace.Status == HttpTraceStatus.Received);
 
 		await program.Do("set shell.DiagnosticsOverlay.HttpDebugger.SelectedIndex 0");
 		Assert.Contains("\"username\": \"jtremblay\"", debugger.RequestDetails);

@@ -104,7 +104,7 @@ public sealed class HttpTraceItemViewModel
 	public string Icon => Trace.Status switch
 	{
 		HttpTraceStatus.Pending => "…",
-		HttpTraceStatus.Succeeded => "✓",
+		HttpTraceStatus.Received => "✓",
 		_ => "✗",
 	};
 

@@ -3,11 +3,15 @@ using System.Net.Http.Headers;
 
 namespace PrileNex.Presentation.Features.HttpDebugger;
 
+/// <summary>
+/// The state of a request, named as the HTTP debugger's view colours it.
+/// </summary>
 public enum HttpTraceStatus
 {
 	Pending,
-	Succeeded,
+	Received,
 	Failed,
+	Cancelled,
 }
 
 /// <summary>
@@ -45,7 +49,7 @@ public sealed class HttpTrace
 
 	internal void Complete(HttpResponseMessage? response, string? content, Exception? error, TimeSpan elapsed)
 	{
-		Status = response?.IsSuccessStatusCode == true ? HttpTraceStatus.Succeeded : HttpTraceStatus.Failed;
+		Status = response is not null ? HttpTraceStatus.Received : error is OperationCanceledException ? HttpTraceStatus.Cancelled : HttpTraceStatus.Failed;
 		StatusCode = response is null ? null : (int)response.StatusCode;
 		ResponseHeaders = response is null ? string.Empty : Describe(response.Headers, response.Content.Headers);
 		ResponseContent = content ?? error?.Message;
