@@ -44,6 +44,23 @@ public class ContentDialogServiceTests
 	}
 
 	[Fact]
+	public async Task A_queued_dialog_that_asks_to_close_ends_its_own_wait_only()
+	{
+		var first = new Dialog("first");
+		var openingFirst = _service.OpenContentDialog(CancellationToken.None, () => first);
+		var queued = new DialogWithResult();
+		var openingQueued = _service.OpenContentDialog(CancellationToken.None, () => queued);
+		var shown = await Opened(1);
+
+		queued.Close("done");
+		Assert.True(shown.IsOpen);
+
+		first.Close();
+		await openingFirst.WaitAsync(Timeout);
+		Assert.Equal("done", await openingQueued.WaitAsync(Timeout));
+	}
+
+	[Fact]
 	public async Task A_dialog_closed_by_the_screen_ends_its_caller_wait()
 	{
 		var viewModel = new Dialog("pressed");

@@ -89,20 +89,23 @@ public sealed class ContentDialogService : IContentDialogService, IDisposable
         }
 
         var dialogCompletionSource = new DialogCompletionSource<TResult>(viewModelName);
+        Task opening;
         lock (_queueLock)
         {
             _dialogResultQueue.Enqueue(dialogCompletionSource);
+            // The dialogs take their turn in the order of the queue.
+            opening = _openingSemaphore.WaitAsync();
         }
 
         tokenRegistration = ct.Register(() => OnCancellationRequested(dialogCompletionSource));
 
         void OnCloseRequested(object? sender, CloseRequestedEventArgs<TResult> eventArgs)
         {
-            ((DialogCompletionSource<TResult>)_dialogResultQueue.Peek()).SetResult(eventArgs.Result);
+            dialogCompletionSource.SetResult(eventArgs.Result);
         }
         viewModel.CloseRequested += OnCloseRequested;
 
-        await _openingSemaphore.WaitAsync();
+        await opening;
 
         try
         {
@@ -162,20 +165,23 @@ public sealed class ContentDialogService : IContentDialogService, IDisposable
         }
 
         var dialogCompletionSource = new DialogCompletionSource<Unit>(viewModelName);
+        Task opening;
         lock (_queueLock)
         {
             _dialogResultQueue.Enqueue(dialogCompletionSource);
+            // The dialogs take their turn in the order of the queue.
+            opening = _openingSemaphore.WaitAsync();
         }
 
         void OnCloseRequested(object? sender, EventArgs e)
         {
-            ((DialogCompletionSource<Unit>)_dialogResultQueue.Peek()).SetResult(Unit.Default);
+            dialogCompletionSource.SetResult(Unit.Default);
         }
         viewModel.CloseRequested += OnCloseRequested;
 
         CancellationTokenRegistration? tokenRegistration = ct.Register(() => OnCancellationRequested(dialogCompletionSource));
 
-        await _openingSemaphore.WaitAsync();
+        await opening;
 
         try
         {
