@@ -84,7 +84,7 @@ namespace PrileNex.Views.Content.Diagnostics
             {
                 var toggleButton = new ToggleButton { Style = toggleButtonStyle };
                 toggleButton.SetBinding(ContentControl.ContentProperty, new Binding { Path = new PropertyPath(path), Converter = contentConverter });
-                toggleButton.SetBinding(ToggleButton.IsCheckedProperty, new Binding { Path = new PropertyPath(path), Mode = BindingMode.OneTime });
+                toggleButton.SetBinding(ToggleButton.IsCheckedProperty, new Binding { Path = new PropertyPath(path), Mode = BindingMode.TwoWay });
                 return toggleButton;
             }
 
@@ -154,7 +154,7 @@ namespace PrileNex.Views.Content.Diagnostics
                 ItemContainerStyle = traceListViewItemStyle,
             };
             traceList.SetBinding(ItemsControl.ItemsSourceProperty, new Binding { Path = new PropertyPath("Traces") });
-            traceList.SetBinding(Selector.SelectedIndexProperty, new Binding { Path = new PropertyPath("SelectedIndex"), Mode = BindingMode.OneTime });
+            traceList.SetBinding(Selector.SelectedIndexProperty, new Binding { Path = new PropertyPath("SelectedIndex"), Mode = BindingMode.TwoWay });
             Grid.SetRow(traceList, 1);
             root.Children.Add(traceList);
 
