@@ -382,6 +382,7 @@ namespace PrileNex.Views.Content.Diagnostics
 
 			private global::Microsoft.UI.Xaml.Controls.Border ApplyBackgroundBorder(global::Microsoft.UI.Xaml.Controls.Border instance1)
 			{
+				__nameScope.RegisterName(@"BackgroundBorder", instance1);
 				BackgroundBorder = instance1;
 				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(
 					instance1,
@@ -422,6 +423,7 @@ namespace PrileNex.Views.Content.Diagnostics
 
 			private global::Microsoft.UI.Xaml.Controls.ContentPresenter ApplyContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance2)
 			{
+				__nameScope.RegisterName(@"ContentPresenter", instance2);
 				ContentPresenter = instance2;
 				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(
 					instance2,
@@ -513,6 +515,7 @@ namespace PrileNex.Views.Content.Diagnostics
 				{ 
 					Name = "Normal", 
 				};
+				__nameScope.RegisterName(@"Normal", normal);
 				Normal = normal;
 				commonStates.States.Add(normal);
 
@@ -520,6 +523,7 @@ namespace PrileNex.Views.Content.Diagnostics
 				{ 
 					Name = "PointerOver", 
 				};
+				__nameScope.RegisterName(@"PointerOver", pointerOver);
 				PointerOver = pointerOver;
 				commonStates.States.Add(pointerOver);
 
@@ -527,6 +531,7 @@ namespace PrileNex.Views.Content.Diagnostics
 				{ 
 					Name = "Pressed", 
 				};
+				__nameScope.RegisterName(@"Pressed", pressed);
 				Pressed = pressed;
 				commonStates.States.Add(pressed);
 
@@ -534,9 +539,11 @@ namespace PrileNex.Views.Content.Diagnostics
 				{ 
 					Name = "Disabled", 
 				};
+				__nameScope.RegisterName(@"Disabled", disabled);
 				Disabled = disabled;
 				commonStates.States.Add(disabled);
 
+				__nameScope.RegisterName(@"CommonStates", commonStates);
 				CommonStates = commonStates;
 
 				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(
