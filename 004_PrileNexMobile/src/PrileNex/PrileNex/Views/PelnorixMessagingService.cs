@@ -32,8 +32,8 @@ public sealed class PelnorixMessagingService : FirebaseMessagingService
 
 		try
 		{
-			var deeplinkMessage = message.Data["deeplink"];
             messageType = message.Data["messageType"];
+			var deeplinkMessage = message.Data["deeplink"];
 			deeplink = deeplinkMessage is not null ? new Uri(deeplinkMessage) : null;
         }
 		catch
@@ -50,8 +50,8 @@ public sealed class PelnorixMessagingService : FirebaseMessagingService
         }
         else if (messageType == "messages")
         {
-            string? newMessagePreview = message.Data["newMessageContent"];
-            string? conversationId = message.Data["conversationId"];
+            string? newMessagePreview = message.Data.TryGetValue("newMessageContent", out var preview) ? preview : null;
+            string? conversationId = message.Data.TryGetValue("conversationId", out var conversation) ? conversation : null;
 
             _pushNotificationsRepository().RefreshMessages(CancellationToken.None, newMessagePreview, conversationId);
         }
