@@ -1,4 +1,5 @@
 using System.Collections.Immutable;
+using Chinook.DataLoader;
 using PrileNex.Business;
 using PrileNex.Presentation;
 
@@ -67,6 +68,23 @@ public class MessagesTests : IClassFixture<TestFleetFixture>
 		var messages = program.Get<InfiniteObservableCollectionBase<Message>>("Content.Messages");
 		Assert.Equal(25, messages.Count);
 		Assert.Equal("Update 1", messages.Last().Content);
+	}
+
+	[Fact]
+	public async Task A_conversation_of_one_page_ends_when_the_list_asks_for_more()
+	{
+		for (var i = 1; i <= 20; i++)
+		{
+			await Dispatch("c-page", $"Stop {i}");
+		}
+
+		using var program = await TestProgram.LoggedIn(_server);
+		await program.Do("run shell.Menu.ShowSection Messages");
+		var index = program.Get<ImmutableList<Conversation>>("Conversations").FindIndex(c => c.Id == "c-page");
+		await program.Do($"run SelectConversation @Conversations.{index}", "run Content.Messages.More");
+
+		Assert.False(program.Get<IDataLoader<ChatPageContentViewModel>>("Content").State.IsLoading);
+		Assert.Equal(20, program.Get<InfiniteObservableCollectionBase<Message>>("Content.Messages").Count);
 	}
 
 	private Task Dispatch(string conversationId, string content)

@@ -168,6 +168,11 @@ namespace PrileNex.Presentation
                     ct.ThrowIfCancellationRequested();
                     var moreMessages = await _messageService.GetConversationMessages(ct, ConversationId, PageSize, messages.Count);
 
+                    if (moreMessages.Count == 0)
+                    {
+                        break;
+                    }
+
                     messages = messages.AddRange(moreMessages);
                 }
             }
