@@ -217,7 +217,7 @@ namespace Velnenex.View.__Resources
 							new global::Microsoft.UI.Xaml.Data.Binding { 
 							Path="AutoRotate", 
 							RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) , 
-							Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime, FallbackValue="False"}
+							Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay, FallbackValue="False"}
 							);
 						Velnenex.View.Controls.StarStackPanel.SetSize(ToggleButton, new global::Microsoft.UI.Xaml.GridLength( 10, global::Microsoft.UI.Xaml.GridUnitType.Star));
 						ToggleButton.CreationComplete();
