@@ -4,6 +4,8 @@ using System.Globalization;
 using System.Net;
 using System.Net.Http.Json;
 using System.Reactive.Linq;
+using MallardMessageHandlers;
+using Microsoft.Extensions.Logging.Abstractions;
 using PrileNex.Business;
 using PrileNex.Client;
 
@@ -152,6 +154,22 @@ public class BusinessTests : IClassFixture<FleetServerFixture>
 	}
 
 	[Fact]
+	public async Task A_call_cancelled_while_the_conversations_refresh_leaves_that_refresh_its_lock()
+	{
+		using var app = await TestApp.LoggedIn(_server);
+		var api = _server.CreateClient(FleetServerFixture.Carrier, new AuthenticationTokenHandler<AuthenticationData>(app.Authentication) { InnerHandler = new HttpClientHandler() });
+		var messages = new MessageService(GeneratedEndpointFactory.Create<IMessageEndpoint>(api), new KnownUser(await app.Users.CurrentUserProfile(None)), NullLogger<MessageService>.Instance, TestApp.Localizer, app.Push);
+
+		var refreshing = messages.GetConversations(None, 10, 0);
+		using var cancel = new CancellationTokenSource();
+		var waiting = messages.GetConversations(cancel.Token, 10, 0);
+		cancel.Cancel();
+
+		await Assert.ThrowsAnyAsync<OperationCanceledException>(async () => await waiting);
+		await refreshing;
+	}
+
+	[Fact]
 	public async Task A_post_the_server_refuses_raises_PelnorixApiException()
 	{
 		using var app = await TestApp.LoggedIn(_server);
@@ -165,7 +183,9 @@ public class BusinessTests : IClassFixture<FleetServerFixture>
 	{
 		using var app = await TestApp.LoggedIn(_server);
 
-		var documents = await app.Documents.GetAll(None);
+		var refreshing = app.Documents.GetAll(None);
+		await Assert.ThrowsAnyAsync<OperationCanceledException>(async () => await app.Documents.GetAll(new CancellationToken(true)));
+		var documents = await refreshing;
 		Assert.Equal(new[] { "D-1", "D-2" }, documents.Select(d => d.Id));
 		Assert.Equal("D-2", (await app.Documents.GetLatestDocument(None)).Id);
 
@@ -190,6 +210,26 @@ public class BusinessTests : IClassFixture<FleetServerFixture>
 
 		Assert.Contains("This week", await app.Reports.GetHtml(None, activity.Periods[1].ReportId, activity.Periods[1].Index));
 		await Assert.ThrowsAsync<NotAvailableReportException>(() => app.Reports.GetHtml(None, activity.Periods[2].ReportId, activity.Periods[2].Index));
+	}
+
+	/// <summary>
+	/// The user's profile, known ahead, so that a call reaches the service's lock at once.
+	/// </summary>
+	private sealed class KnownUser : IUserService
+	{
+		private readonly UserProfile? _profile;
+
+		public KnownUser(UserProfile? profile) => _profile = profile;
+
+		public ValueTask<UserProfile?> CurrentUserProfile(CancellationToken ct) => new(_profile);
+
+		public ValueTask<DriverSettings> GetDriverSettings(CancellationToken ct) => throw new NotSupportedException();
+
+		public string? SavedUsername => _profile?.Username;
+
+		public string? SavedCarrier => null;
+
+		public string? UserEmail => null;
 	}
 
 	private static readonly System.Text.Json.JsonSerializerOptions FleetJson = PelnorixServer.Fleet.JsonOptions;

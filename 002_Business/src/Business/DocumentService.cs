@@ -36,9 +36,9 @@ namespace PrileNex.Business
 		{
 			if (_semaphoreSlim.CurrentCount == 0)
 			{
+				await _semaphoreSlim.WaitAsync(ct);
 				try
 				{
-					await _semaphoreSlim.WaitAsync(ct);
 					return _documents;
 				}
 				finally
@@ -48,10 +48,9 @@ namespace PrileNex.Business
 			}
 			else
 			{
+				await _semaphoreSlim.WaitAsync(ct);
 				try
 				{
-					await _semaphoreSlim.WaitAsync(ct);
-
 					var forceRefresh = _needsForceRefresh;
 					_needsForceRefresh = false;
 

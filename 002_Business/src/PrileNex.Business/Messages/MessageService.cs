@@ -75,10 +75,9 @@ namespace PrileNex.Business
             
             if (_semaphoreSlim.CurrentCount is 0 && !forceRefresh)
             {
+                await _semaphoreSlim.WaitAsync(ct);
                 try
                 {
-                    await _semaphoreSlim.WaitAsync(ct);
-
                     return _conversations;
                 }
                 finally
@@ -87,10 +86,9 @@ namespace PrileNex.Business
                 }
             }
 
+            await _semaphoreSlim.WaitAsync(ct);
             try
             {
-                await _semaphoreSlim.WaitAsync(ct);
-
                 var conversations = (await _api.GetConversations(ct, take, skip, currentUser.Username, fromDate, forceRefresh))
                     .Select(conversationData => new Conversation(conversationData, currentUser.Username, _stringLocalizer["ChatPage_DeletedAccount"]));
                 _conversationsWereRefreshedSubject.OnNext(Unit.Default);
